@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
 using PICkitS;
-using DundasWinGauge;
-using DundasWinChart;
-using Dundas.Charting.WinControl;
  
 namespace Communicator
 {

@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DundasWinChart;
-using DundasWinGauge;
 using PICkitS;
-using PICkitS_Dll_Control_Networker;
 using Microsoft.Win32;
 using System.Drawing.Printing;
 

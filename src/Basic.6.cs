@@ -401,16 +401,16 @@ namespace Communicator
             // These are static events on the library classes, and += adds a handler on every run
             // of this method. A second load of the form without removing them makes each
             // notification reach the handlers more than once.
-            LIN.OnReceive += new LIN.GUINotifierOR(LIN_OnReceive);
-            LIN.OnAnswer += new LIN.GUINotifierOA(LIN_OnAnswer);
+            PICkitS.LIN.OnReceive += new LIN.GUINotifierOR(LIN_OnReceive);
+            PICkitS.LIN.OnAnswer += new LIN.GUINotifierOA(LIN_OnAnswer);
 
             // All four slave notifications are subscribed before the adapter is put into
             // interactive slave mode below. Events raised by that configuration therefore already
             // have a handler.
-            I2CS.Receive += new I2CS.GUINotifierReceive(I2CS_Receive);
-            I2CS.Read += new I2CS.GUINotifierRead(I2CS_Read);
-            I2CS.Write += new I2CS.GUINotifierWrite(I2CS_Write);
-            I2CS.Error += new I2CS.GUINotifierError(I2CS_Error);
+            PICkitS.I2CS.Receive += new I2CS.GUINotifierReceive(I2CS_Receive);
+            PICkitS.I2CS.Read += new I2CS.GUINotifierRead(I2CS_Read);
+            PICkitS.I2CS.Write += new I2CS.GUINotifierWrite(I2CS_Write);
+            PICkitS.I2CS.Error += new I2CS.GUINotifierError(I2CS_Error);
 
             // The slave address and mask are read back only when the adapter is attached and the
             // I2C slave mode is selected. In any other case the two numeric fields keep their
@@ -420,7 +420,7 @@ namespace Communicator
             {
                 // The interactive slave mode is configured only if the read-back succeeds. On
                 // failure both numeric fields and the adapter are left as they were.
-                if (I2CS.Get_I2CSlave_Address_and_Mask(ref m_i2cs_slave_addr
+                if (PICkitS.I2CS.Get_I2CSlave_Address_and_Mask(ref m_i2cs_slave_addr
                                                        , ref m_i2cs_slave_addr_mask))
                 {
                     // NumericUpDown.Value throws ArgumentOutOfRangeException when the value is
@@ -431,7 +431,7 @@ namespace Communicator
 
                     // This uses the values just read from the adapter, not the numeric fields, so
                     // the adapter is set back to its own current address and mask.
-                    I2CS.Configure_PICkitSerial_For_I2CSlave_Interactive_Mode(m_i2cs_slave_addr
+                    PICkitS.I2CS.Configure_PICkitSerial_For_I2CSlave_Interactive_Mode(m_i2cs_slave_addr
                                                                               , m_i2cs_slave_addr_mask);
                 }
             }

@@ -68,7 +68,7 @@ namespace Communicator
         {
             if (base.InvokeRequired)
             {
-                base.BeginInvoke(this.m_thread_change_run_mode, new object[0]);
+                base.BeginInvoke(m_thread_change_run_mode, new object[0]);
             }
             else
             {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Dundas.Charting.WinControl;
-using Dundas.Charting;
 using Dundas.Gauges.WinControl;
 using Microsoft.Win32;
 

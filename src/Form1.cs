@@ -3,7 +3,6 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using Dundas.Charting.WinControl;
 using System.Diagnostics;
 using System.Collections.Generic;
 

@@ -1625,7 +1625,7 @@ this.PerformLayout();
             m_thread_Update_Test_LED(6, 3);
             // Configuration 27 puts the board in LED mode. The lamp then stays yellow until the
             // space bar event is signalled, either by the operator or by unchecking AutoTest.
-            if (Basic.Configure_PICkitSerial(27, true) == false) // configure PKSD LED Mode
+            if (PICkitS.Basic.Configure_PICkitSerial(27, true) == false) // configure PKSD LED Mode
             {
                 String date = "";
                 Communication.format_date_time(ref date);
@@ -1761,7 +1761,7 @@ this.PerformLayout();
             }
 
             //just in case the last test left the PKS in the wrong mode restore it to normal I2C mode.
-            if (Basic.Configure_PICkitSerial(1, true) == false)
+            if (PICkitS.Basic.Configure_PICkitSerial(1, true) == false)
             {
                 System.Windows.Forms.MessageBox.Show("Unable to restore PKS to normal I2C mode.");
             }
@@ -1827,14 +1827,14 @@ this.PerformLayout();
             double ul_2 = Convert.ToDouble(textBox_UL_2.Text, System.Globalization.CultureInfo.InvariantCulture);
             double ll_2 = Convert.ToDouble(textBox_LL_2.Text, System.Globalization.CultureInfo.InvariantCulture);
             
-            Basic.Configure_PICkitSerial(20, false);
+            PICkitS.Basic.Configure_PICkitSerial(20, false);
             System.Threading.Thread.Sleep(delay_time);
 
             //get PK2 values
             String date = "";
             Communication.format_date_time(ref date);
 
-            if (Basic.Get_Status_Packet(ref m_status_packet_data))
+            if (PICkitS.Basic.Get_Status_Packet(ref m_status_packet_data))
             {
                 // Converts the byte at index 39 to volts on a 5 V full scale over 255 steps, then
                 // rounds to two places before the limit check. For example 0xF4 (244) gives 244 *
@@ -1848,13 +1848,13 @@ this.PerformLayout();
                 // skips the second configuration entirely.
                 if ((voltage >= ll_1) && (voltage <= ul_1))
                 {
-                    Basic.Configure_PICkitSerial(21, false);
+                    PICkitS.Basic.Configure_PICkitSerial(21, false);
                     System.Threading.Thread.Sleep(delay_time);
                     // Unlike the first reading, the second is preceded by an explicit status
                     // packet update. The second window defaults to 2.4 to 2.6.
                     if (USBWrite.Update_Status_Packet())
                     {
-                        if (Basic.Get_Status_Packet(ref m_status_packet_data))
+                        if (PICkitS.Basic.Get_Status_Packet(ref m_status_packet_data))
                         {
                             voltage = ((m_status_packet_data[39] * 5.0) / 255);
                             voltage = System.Math.Round(voltage, 2);
@@ -1916,16 +1916,16 @@ this.PerformLayout();
             double ul_2 = Convert.ToDouble(textBox_Signal_UL_2.Text, System.Globalization.CultureInfo.InvariantCulture);
             double ll_2 = Convert.ToDouble(textBox_Signal_LL_2.Text, System.Globalization.CultureInfo.InvariantCulture);
 
-            Basic.Configure_PICkitSerial(22, false);
+            PICkitS.Basic.Configure_PICkitSerial(22, false);
             System.Threading.Thread.Sleep(delay_time);
 
-            Basic.Configure_PICkitSerial(23, false);
+            PICkitS.Basic.Configure_PICkitSerial(23, false);
             System.Threading.Thread.Sleep(delay_time);
 
             String date = "";
             Communication.format_date_time(ref date);
 
-            if (Basic.Get_Status_Packet(ref m_status_packet_data))
+            if (PICkitS.Basic.Get_Status_Packet(ref m_status_packet_data))
             {
                 //get 1st sda and scl readings
                 double sda_value = ((m_status_packet_data[49] * 5.0) / 255);
@@ -1937,10 +1937,10 @@ this.PerformLayout();
                 // the pass, and the message logs both values.
                 if (sda_value >= ll_1 && sda_value <= ul_1 && scl_value >= ll_1 && scl_value <= ul_1)
                 {
-                    Basic.Configure_PICkitSerial(20, false);
+                    PICkitS.Basic.Configure_PICkitSerial(20, false);
                     System.Threading.Thread.Sleep(delay_time);
 
-                    if (Basic.Get_Status_Packet(ref m_status_packet_data))
+                    if (PICkitS.Basic.Get_Status_Packet(ref m_status_packet_data))
                     {
                         //get 2nd sda and scl readings
                         sda_value = ((m_status_packet_data[49] * 5.0) / 255);
@@ -2000,7 +2000,7 @@ this.PerformLayout();
             const int wait = 100; // amount of delay to let PKSD get ready
             string comm_error = "";
 
-            Basic.Configure_PICkitSerial(1, false); // configure PKSD normal mode
+            PICkitS.Basic.Configure_PICkitSerial(1, false); // configure PKSD normal mode
             System.Threading.Thread.Sleep(wait);
 
             String date = "";
@@ -2008,7 +2008,7 @@ this.PerformLayout();
 
             // The read length comes from m_reg_data.Length (8), and byte 7 is the last byte of
             // that buffer.
-            bool ok = Basic.Send_I2CRead_Cmd(m_REG_SLAVE_ADDR, 0, (byte)m_reg_data.Length, ref m_reg_data, ref comm_error);
+            bool ok = PICkitS.Basic.Send_I2CRead_Cmd(m_REG_SLAVE_ADDR, 0, (byte)m_reg_data.Length, ref m_reg_data, ref comm_error);
             // A read that succeeds but returns 0x00 or 0xFF in byte 7 also counts as a failure.
             // Any other value is shown as a two-digit hex firmware version.
             if (ok && m_reg_data[7] != 0x00 && m_reg_data[7] != 0xff)
@@ -2050,36 +2050,36 @@ this.PerformLayout();
             PICkitS.Basic.Send_I2CWrite_Cmd(0xAA, 0, 1, ref data_bytes, ref error);
 
             int delay_time = Communication.convert_value_to_int(textBox_Aux_Delay.Text);
-            Basic.Configure_PICkitSerial(1, true);
+            PICkitS.Basic.Configure_PICkitSerial(1, true);
             System.Threading.Thread.Sleep(delay_time);
 
             String date = "";
             Communication.format_date_time(ref date);
 
-            if (Basic.Get_Status_Packet(ref m_status_packet_data))
+            if (PICkitS.Basic.Get_Status_Packet(ref m_status_packet_data))
             {
                 // START_OF_STATUS_BLOCK + 16 is byte 48 of the packet. Bit 0 and bit 1 are checked
                 // on their own, and the four stages expect the pairs (0,0), (1,0), (0,1) and (1,1)
                 // in that order. Any mismatch or failed read stops the chain at that stage.
                 if ((m_status_packet_data[START_OF_STATUS_BLOCK + 16] & 0x01) == 0 && (m_status_packet_data[START_OF_STATUS_BLOCK + 16] & 0x02) == 0)
                 {
-                    Basic.Configure_PICkitSerial(24, true);
+                    PICkitS.Basic.Configure_PICkitSerial(24, true);
                     System.Threading.Thread.Sleep(delay_time);
-                    if (Basic.Get_Status_Packet(ref m_status_packet_data))
+                    if (PICkitS.Basic.Get_Status_Packet(ref m_status_packet_data))
                     {
                         // Bit 0 is compared with 1 while bit 1 is compared with 0x02, because each
                         // mask keeps the bit in its own place.
                         if ((m_status_packet_data[START_OF_STATUS_BLOCK + 16] & 0x01) == 1 && (m_status_packet_data[START_OF_STATUS_BLOCK + 16] & 0x02) == 0)
                         {
-                            Basic.Configure_PICkitSerial(25, true);
+                            PICkitS.Basic.Configure_PICkitSerial(25, true);
                             System.Threading.Thread.Sleep(delay_time);
-                            if (Basic.Get_Status_Packet(ref m_status_packet_data))
+                            if (PICkitS.Basic.Get_Status_Packet(ref m_status_packet_data))
                             {
                                 if ((m_status_packet_data[START_OF_STATUS_BLOCK + 16] & 0x01) == 0 && (m_status_packet_data[START_OF_STATUS_BLOCK + 16] & 0x02) == 0x02)
                                 {
-                                    Basic.Configure_PICkitSerial(26, true);
+                                    PICkitS.Basic.Configure_PICkitSerial(26, true);
                                     System.Threading.Thread.Sleep(delay_time);
-                                    if (Basic.Get_Status_Packet(ref m_status_packet_data))
+                                    if (PICkitS.Basic.Get_Status_Packet(ref m_status_packet_data))
                                     {
                                         if ((m_status_packet_data[START_OF_STATUS_BLOCK + 16] & 0x01) == 1 && (m_status_packet_data[START_OF_STATUS_BLOCK + 16] & 0x02) == 0x02)
                                         {

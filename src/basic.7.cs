@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Threading;
 using System.Diagnostics;
 
-using Controls;
 using PICkitS;
 
 namespace Communicator
@@ -268,7 +267,7 @@ namespace Communicator
 
             // Console output also needs ok_to_display_data above zero. The window output only
             // needs the LIN display window to be open.
-            if (Communication.g_comm_params.ok_to_display_data > 0 && m_lin_output_mode == LIN_OUTPUT_MODE.LIN_CONSOLE)
+            if (Communication.g_comm_params.ok_to_display_data > 0 && m_lin_output_mode == LIN_OUTPUT_MODE.TRANS_WINDOW)
             {
                 for (int j = 0; j < i; j++)
                 {
@@ -351,7 +350,7 @@ namespace Communicator
                 i = length;
             }
 
-            if (Communication.g_comm_params.ok_to_display_data > 0 && m_lin_output_mode == LIN_OUTPUT_MODE.LIN_CONSOLE)
+            if (Communication.g_comm_params.ok_to_display_data > 0 && m_lin_output_mode == LIN_OUTPUT_MODE.TRANS_WINDOW)
             {
                 for (int j = 0; j < i; j++)
                 {
