@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace Communicator
+{
+    // SKELETON (build bring-up): issue 7.
+    public partial class About : Form
+    {
+    }
+}
