@@ -2,6 +2,7 @@
 // The analyzer's bootloader: program flash 0x2000-0x8000 and 14 configuration bytes, kept in
 // memory. It answers only while the analyzer is in bootloader mode.
 using System;
+using System.Collections.Generic;
 
 namespace PICkitS
 {
@@ -11,6 +12,8 @@ namespace PICkitS
         internal const int FLASH_END = 0x8000;
         internal static readonly byte[] m_flash = erased_flash();
         private static readonly byte[] m_config = new byte[14];
+        // Cells that keep their value whatever is written (Sim.Set_Bad_Flash_Cell).
+        internal static readonly Dictionary<int, byte> m_bad_cells = new Dictionary<int, byte>();
 
         public static bool Retrieve_BL_FW_Version_Cmd(ref ushort p_version)
         {
@@ -61,6 +64,7 @@ namespace PICkitS
                     return false;
                 }
                 Array.Copy(p_data, 0, m_flash, p_addr, 32);
+                apply_bad_cells();
                 return true;
             }
         }
@@ -77,6 +81,7 @@ namespace PICkitS
                 {
                     m_flash[p_addr + i] = 0xFF;
                 }
+                apply_bad_cells();
                 return true;
             }
         }
@@ -124,6 +129,14 @@ namespace PICkitS
         internal static bool in_flash(int p_addr, int p_count)
         {
             return p_addr >= FLASH_START && p_addr + p_count <= FLASH_END;
+        }
+
+        internal static void apply_bad_cells()
+        {
+            foreach (KeyValuePair<int, byte> cell in m_bad_cells)
+            {
+                m_flash[cell.Key] = cell.Value;
+            }
         }
 
         private static bool copy_out(int p_addr, int p_count, byte[] p_data)

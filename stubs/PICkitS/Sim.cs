@@ -30,14 +30,23 @@ namespace PICkitS
         }
 
         /// <summary>
-        /// Changes one byte of the bootloader flash (0x2000-0x7FFF) behind the program's back, as
-        /// a bad flash cell would.
+        /// Makes the bootloader flash cell at p_addr (0x2000-0x7FFF) a bad one that keeps p_value
+        /// through every clear and write, so a firmware download reads back wrong there. A
+        /// negative p_value makes the cell good again (it keeps the bad value until next written).
         /// </summary>
-        public static void Set_Flash_Byte(int p_addr, byte p_value)
+        public static void Set_Bad_Flash_Cell(int p_addr, int p_value)
         {
             lock (Analyzer.m_lock)
             {
-                Bootloader.m_flash[p_addr] = p_value;
+                if (p_value < 0)
+                {
+                    Bootloader.m_bad_cells.Remove(p_addr);
+                }
+                else
+                {
+                    Bootloader.m_bad_cells[p_addr] = (byte)p_value;
+                }
+                Bootloader.apply_bad_cells();
             }
         }
 
