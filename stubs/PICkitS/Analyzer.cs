@@ -30,7 +30,6 @@ namespace PICkitS
         internal static bool m_error = false;
         internal static int m_script_timeout = 0;
         internal static bool m_script_timeout_option = false;
-        internal static byte m_led_state = 0;
         // Negative: the source voltage follows the control block.
         internal static double m_forced_source_volts = -1;
 

@@ -123,11 +123,13 @@ namespace PICkitS
             }
         }
 
+        /// <summary>
+        /// LED blink settings only show on the unit itself, which nobody here can see.
+        /// </summary>
         public static bool Send_LED_State_Cmd(byte p_led, byte p_value)
         {
             lock (Analyzer.m_lock)
             {
-                Analyzer.m_led_state = p_value;
                 return Analyzer.firmware_running();
             }
         }
