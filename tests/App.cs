@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// Forms must not be used from parallel tests: Mono crashes in libgdiplus (BUILD-NOTES).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Communicator.Tests
+{
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<App>
+    {
+    }
+
+    /// <summary>
+    /// The program as a user starts it: Program.Main runs on its own UI thread, in a fresh working
+    /// folder, against the analyzer stand-in; tests act on its windows through that thread, and
+    /// message boxes are read and answered as a user would.
+    /// </summary>
+    public class App : IDisposable
+    {
+        public static string Folder;
+        public static Form1 Main;
+        /// <summary>Texts of the message boxes shown so far, oldest first.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        private static Thread m_ui;
+
+        public App()
+        {
+            Folder = Path.Combine(Path.GetTempPath(), "communicator-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            Environment.CurrentDirectory = Folder;
+            MethodInfo main = typeof(Form1).Assembly.GetType("Communicator.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+            m_ui = new Thread(() => main.Invoke(null, null));
+            m_ui.SetApartmentState(ApartmentState.STA);
+            m_ui.IsBackground = true;
+            m_ui.Start();
+            // Splash, 3 s pause, then Form1: Application.OpenForms is only read here, never changed.
+            Assert.True(Poll(() => (Main = Application.OpenForms.OfType<Form1>().FirstOrDefault()) != null
+                                   && Main.IsHandleCreated && Main.Visible, 60000), "Form1 did not come up");
+            WaitFor(() => true);
+        }
+
+        public void Dispose()
+        {
+            Do(() => Main.Close());
+            m_ui.Join(30000);
+        }
+
+        /// <summary>Runs p_action on the UI thread; a message box it shows is recorded and answered with p_answer (its first button when null).</summary>
+        public static void Do(Action p_action, string p_answer = null)
+        {
+            IAsyncResult done = Main.BeginInvoke(p_action);
+            while (!done.AsyncWaitHandle.WaitOne(50))
+            {
+                answer_message_box(p_answer);
+            }
+            Main.EndInvoke(done);
+        }
+
+        public static T Get<T>(Func<T> p_func)
+        {
+            T result = default(T);
+            Do(() => result = p_func());
+            return result;
+        }
+
+        /// <summary>Waits, with the UI thread free to work, until p_condition (run on the UI thread) holds.</summary>
+        public static bool WaitFor(Func<bool> p_condition, int p_ms = 5000, string p_answer = null)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(p_ms);
+            while (DateTime.Now < end)
+            {
+                answer_message_box(p_answer);
+                if (Get(p_condition))
+                {
+                    return true;
+                }
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        private static bool Poll(Func<bool> p_condition, int p_ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(p_ms);
+            while (DateTime.Now < end)
+            {
+                try
+                {
+                    if (p_condition())
+                    {
+                        return true;
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    // The form list changed while it was read; read again.
+                }
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+
+        private static void answer_message_box(string p_answer)
+        {
+            Form box = null;
+            Main.Invoke(new Action(() => box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)));
+            if (box == null)
+            {
+                return;
+            }
+            Main.Invoke(new Action(() =>
+            {
+                lock (Messages)
+                {
+                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                }
+                Button button = box.Controls.OfType<Button>().FirstOrDefault(b => p_answer == null || b.Text.Replace("&", "") == p_answer);
+                if (button != null)
+                {
+                    button.PerformClick();
+                }
+                else
+                {
+                    box.Close();
+                }
+            }));
+        }
+
+        /// <summary>The newest message box text, or "" when none was shown since p_count.</summary>
+        public static string MessageSince(int p_count)
+        {
+            lock (Messages)
+            {
+                return Messages.Count > p_count ? Messages[Messages.Count - 1] : "";
+            }
+        }
+
+        /// <summary>A form's own (private) field, such as one of its controls.</summary>
+        public static T Field<T>(object p_owner, string p_name)
+        {
+            Type type = p_owner as Type ?? p_owner.GetType();
+            FieldInfo field = null;
+            for (; field == null && type != null; type = type.BaseType)
+            {
+                field = type.GetField(p_name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            }
+            return (T)field.GetValue(p_owner is Type ? null : p_owner);
+        }
+
+        /// <summary>Clicks one of Form1's menu items or tool strip buttons by its field name.</summary>
+        public static void Click(string p_item, string p_answer = null)
+        {
+            Do(() => Field<ToolStripItem>(Main, p_item).PerformClick(), p_answer);
+        }
+
+        /// <summary>The open MDI child of this type (or null).</summary>
+        public static T Child<T>() where T : Form
+        {
+            return Get(() => Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed));
+        }
+
+        /// <summary>All the text of the open transaction windows' text boxes.</summary>
+        public static string TransText()
+        {
+            return Get(() => string.Join("\n", Application.OpenForms.OfType<Trans_Form>()
+                .SelectMany(f => all_controls(f)).OfType<TextBoxBase>().Select(t => t.Text)));
+        }
+
+        public static IEnumerable<Control> all_controls(Control p_parent)
+        {
+            foreach (Control c in p_parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in all_controls(c))
+                {
+                    yield return d;
+                }
+            }
+        }
+    }
+}
