@@ -402,9 +402,8 @@ namespace Communicator
 
             file = System.IO.File.CreateText(sfd.FileName);
 
-            // EM_GETLINECOUNT gives the number of lines in the box, and each line is read through
-            // Lines.
-            int line_count = SendMessage(richTextBox_Trans.Handle, (int)WindowsMessages.EM_GETLINECOUNT, 0, 0);
+            // The box's own line count: Mono's user32 shim answers EM_GETLINECOUNT with 0.
+            int line_count = richTextBox_Trans.Lines.Length;
 
             for (int i = 0; i < line_count; i++)
             {
