@@ -296,6 +296,13 @@ namespace Communicator
         /// </summary>
         public void display_status_request_data(ref byte[] p_data)
         {
+            // The static delegates stay bound to this window after it closes, and Form1 keeps
+            // calling them; a closed window has nothing to show (and Mono throws on the title of
+            // a closed MDI child).
+            if (base.IsDisposed)
+            {
+                return;
+            }
             if (base.InvokeRequired)
             {
                 base.BeginInvoke(new thread_display_status_request_data(display_status_request_data), new object[] { p_data });
