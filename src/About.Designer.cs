@@ -46,7 +46,6 @@ namespace Communicator
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(260, 90);
             this.Controls.Add(this.label_about);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.MaximizeBox = false;
             this.Name = "About";
             this.Text = "About Communicator";

@@ -48,7 +48,6 @@ namespace Communicator
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(320, 240);
             this.Controls.Add(this.pictureBox_connection);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.MaximizeBox = false;
             this.Name = "Connections";
             this.Text = "Connections";
