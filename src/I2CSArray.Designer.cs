@@ -52,6 +52,7 @@ namespace Communicator
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(520, 420);
             this.Controls.Add(this.dataGridView_Data);
+            this.ControlBox = false;
             this.Name = "I2CSArray";
             this.Text = "I2CSArray";
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_Data)).EndInit();

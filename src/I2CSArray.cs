@@ -7,7 +7,8 @@ namespace Communicator
     /// <summary>
     /// The data of one I2C slave profile register that is too large for its masked text box, one
     /// hex byte per cell. I2CSProfile opens one per register with Large Array checked, sets the
-    /// title and closes it again.
+    /// title and closes it again. It has no close box: the profile keeps using the window until
+    /// Large Array is cleared, so only the profile closes it.
     /// </summary>
     public partial class I2CSArray : Form
     {

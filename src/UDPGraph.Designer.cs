@@ -58,6 +58,7 @@ namespace Communicator
             this.ClientSize = new System.Drawing.Size(400, 220);
             this.Controls.Add(this.panel_graph);
             this.Controls.Add(this.label_value);
+            this.ControlBox = false;
             this.Name = "UDPGraph";
             this.Text = "UDPGraph";
             this.ResumeLayout(false);

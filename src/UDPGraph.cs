@@ -7,7 +7,9 @@ namespace Communicator
 {
     /// <summary>
     /// The graph a user-defined template row opens when its Graph box is checked: the row's
-    /// scaled values as a line, newest on the right. UDT sets the title and closes it again.
+    /// scaled values as a line, newest on the right. UDT sets the title and closes it again. It has
+    /// no close box: the template feeds the window until Graph is cleared, so only the template
+    /// closes it.
     /// </summary>
     public partial class UDPGraph : Form
     {
