@@ -2087,7 +2087,6 @@ namespace Communicator
             this.label10.Size = new System.Drawing.Size(63, 25);
             this.label10.TabIndex = 213;
             this.label10.Text = "Output Data\r\n To Text File";
-            this.label10.Visible = false;
             // 
             // checkBox_output_to_text
             // 
@@ -2097,7 +2096,6 @@ namespace Communicator
             this.checkBox_output_to_text.Size = new System.Drawing.Size(15, 14);
             this.checkBox_output_to_text.TabIndex = 4;
             this.checkBox_output_to_text.UseVisualStyleBackColor = true;
-            this.checkBox_output_to_text.Visible = false;
             this.checkBox_output_to_text.CheckedChanged += new System.EventHandler(this.checkBox_output_to_text_CheckedChanged);
             // 
             // UDT

@@ -570,6 +570,10 @@ namespace Communicator
             }
             
             m_output_array[p_index].Text = out_string;
+            // Output Data To Text File: one line per value produced; a new file gets its header
+            // first.
+            if (checkBox_output_to_text.Checked)
+                write_line_to_output_file(!File.Exists(m_output_file_name), m_param_name_array[p_index].Text + " " + out_string);
         }
 
         /// <summary>
@@ -1656,7 +1660,7 @@ namespace Communicator
                     string dateString = CurrentDateTimeObj.ToLongDateString();
                     string timeString = CurrentDateTimeObj.ToLongTimeString();
 
-                    line = String.Format("; I2C Slave Profile\n");
+                    line = String.Format("; User Defined Template Output\n");
                     writer.WriteLine(line);
                     line = "; Updated: " + dateString + "   " + timeString + "";
                     writer.WriteLine(line);

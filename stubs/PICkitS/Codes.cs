@@ -20,6 +20,9 @@ namespace PICkitS
         // names it, it only hands back the packet configure_outbound_control_block_packet built.
         internal const byte TAG_EOD_WRITE = 0x00;
         internal const byte TAG_WRITE_CONTROL_BLOCK = 0x02;
+        // A script packet (Scripts.cs); the program's side is Communication.TAG_SCRIPT in
+        // src/Communication.3.cs.
+        internal const byte TAG_SCRIPT = 0x03;
         internal const byte TAG_ENTER_PROG_MODE = 0x42;
 
         // Event tags: 0xC0-0xFF common (both Data_Codes bits), 0x80-0xBF per bus mode.

@@ -135,8 +135,8 @@ namespace PICkitS
         }
 
         /// <summary>
-        /// A raw outbound packet: byte 1 is the command tag. Entering the bootloader and writing
-        /// a control block are the commands understood.
+        /// A raw outbound packet: byte 1 is the command tag. Entering the bootloader, writing
+        /// a control block and running a script are the commands understood.
         /// </summary>
         public static bool Send_Data_Packet_To_PICkitS(ref byte[] p_packet)
         {
@@ -158,6 +158,8 @@ namespace PICkitS
                         }
                         Array.Copy(p_packet, 2, Analyzer.m_cb, 0, 24);
                         return true;
+                    case Codes.TAG_SCRIPT:
+                        return Analyzer.firmware_running() && Scripts.run(p_packet);
                     default:
                         return false;
                 }
