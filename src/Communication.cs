@@ -164,6 +164,11 @@ namespace Communicator
         // In the working directory, like the program's other files.
         public const string PREFERENCE_FILE = "preferences.txt";
 
+        // Program.Main runs initialize on the thread that then runs the main window. Form1's
+        // InvokeRequired can't tell: under Mono it is false until Form1_Load has returned, and
+        // the reader already runs then.
+        private static Thread m_ui_thread;
+
         // Set on the UI thread while the main window's mode check marks are refreshed.
         [ThreadStatic]
         private static bool m_refreshing_mode_checks;
@@ -174,6 +179,7 @@ namespace Communicator
         public static void initialize()
         {
             g_comm_params = new COMM_PARAMS();
+            m_ui_thread = Thread.CurrentThread;
         }
 
         public static void startup()
@@ -401,7 +407,8 @@ namespace Communicator
 
         /// <summary>
         /// Called by the reader for every status packet and by Configuration.change_mode. A new
-        /// mode goes into the main window's title and mode check marks.
+        /// mode goes into the main window's title and, when the analyzer reported it, into the
+        /// mode check marks.
         /// </summary>
         public static void Set_Comm_Mode(byte p_mode)
         {
@@ -413,17 +420,31 @@ namespace Communicator
                 return;
             }
             g_comm_params.comm_mode = (COMM_MODE)p_mode;
-            update_form_title_according_to_mode();
-            // Posted to the main window rather than run here: a mode menu handler first writes the
-            // new mode to the analyzer, and the refresh must not re-apply a mode before that.
-            ((Control)Form1.m_thread_set_mode_checkboxes.Target).BeginInvoke(new MethodInvoker(refresh_mode_checks));
+            // On the UI thread the caller is a mode menu item, a demo page, a control block write or
+            // the refresh itself; each writes the mode to the analyzer and then sets the check
+            // marks. A refresh before that write would put its own mode into the block written.
+            if (Thread.CurrentThread == m_ui_thread)
+            {
+                update_form_title_according_to_mode();
+            }
+            else
+            {
+                ((Control)Form1.m_thread_set_mode_checkboxes.Target).BeginInvoke(new MethodInvoker(refresh_mode_checks));
+            }
         }
 
         private static void refresh_mode_checks()
         {
+            update_form_title_according_to_mode();
             m_refreshing_mode_checks = true;
-            Form1.m_thread_set_mode_checkboxes();
-            m_refreshing_mode_checks = false;
+            try
+            {
+                Form1.m_thread_set_mode_checkboxes();
+            }
+            finally
+            {
+                m_refreshing_mode_checks = false;
+            }
         }
 
         public static void update_form_title_according_to_mode()

@@ -83,27 +83,42 @@ namespace Communicator.Tests
         }
 
         [Fact]
-        public void A_mode_change_through_Configuration_lands_in_comm_mode_and_the_main_window_check_marks()
+        public void A_mode_change_lands_in_comm_mode_and_the_check_marks_and_so_does_one_the_analyzer_reports()
         {
-            ToolStripMenuItem lin = App.Field<ToolStripMenuItem>(App.Main, "toolStripMenuItemLIN");
+            ToolStripMenuItem sync = App.Field<ToolStripMenuItem>(App.Main, "toolStripMenuItemUSASM");
             ToolStripMenuItem idle = App.Field<ToolStripMenuItem>(App.Main, "idleToolStripMenuItem");
-            Communication.COMM_MODE before = App.Get(() => Communication.g_comm_params.comm_mode);
-            // The analyzer's status replies carry its own mode; with polling paused only this
-            // change reaches comm_mode. A reply already asked for lands first.
-            App.Do(() => Form1.m_thread_toggle_timer_status(false));
-            Thread.Sleep(700);
+            string saved_pref = App.Get(() => Communication.g_comm_params.preferences.control_block_data);
+            string saved_cb = App.Get(() => Communication.update_status_packet()
+                ? BitConverter.ToString(Communication.g_comm_params.status_packet_data, 7, 24).Replace("-", " ") + " " : null);
+            Assert.NotNull(saved_cb);
             try
             {
-                // The mode menu's second name for LIN.
-                App.Do(() => Configuration.m_change_mode((int)Communication.COMM_MODE.LIN_S));
-                Assert.True(App.WaitFor(() => Communication.g_comm_params.comm_mode == Communication.COMM_MODE.LIN
-                                              && lin.Checked && !idle.Checked && App.Main.Text.Contains("LIN")));
+                // What the USART sync master menu item does, under the menu's second name. The
+                // check marks re-apply the async value for it; over a few status replies that
+                // must not stick.
+                App.Do(() =>
+                {
+                    Configuration.m_change_mode((int)Communication.COMM_MODE.UART_HOST_CONTROLLED);
+                    Configuration.write_control_block(true);
+                });
+                Thread.Sleep(1500);
+                Assert.True(App.WaitFor(() => Communication.g_comm_params.comm_mode == Communication.COMM_MODE.USART_SM
+                                              && sync.Checked && !idle.Checked && App.Main.Text.Contains("Sync Master")));
+
+                // A cold reset puts the analyzer in Idle by itself; its status brings the window along.
+                App.Click("coldResetToolStripMenuItem1");
+                Assert.True(App.WaitFor(() => Communication.g_comm_params.comm_mode == Communication.COMM_MODE.IDLE
+                                              && idle.Checked && !sync.Checked && App.Main.Text.Contains("Idle")));
             }
             finally
             {
-                App.Do(() => Configuration.m_change_mode((int)before));
-                App.WaitFor(() => Communication.g_comm_params.comm_mode == before && lin.Checked == (before == Communication.COMM_MODE.LIN));
-                App.Do(() => Form1.m_thread_toggle_timer_status(true));
+                App.Do(() =>
+                {
+                    string text = "";
+                    Communication.g_comm_params.preferences.control_block_data = saved_cb;
+                    Communication.load_preference_control_block_data_into_usb_device(ref text);
+                    Communication.g_comm_params.preferences.control_block_data = saved_pref;
+                });
             }
         }
     }
