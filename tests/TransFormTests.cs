@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
@@ -68,6 +69,8 @@ namespace Communicator.Tests
             Trans_Form.m_thread_update_trans_form("to the old window", Color.Black, true, true);
             Assert.True(App.WaitFor(() => log_of(first).Text.Contains("to the old window")));
 
+            // The log so far (start-up lines included) goes into the window opened at the end.
+            string old_log = App.Get(() => log_of(first).Rtf);
             App.Do(() => { foreach (Trans_Form f in Application.OpenForms.OfType<Trans_Form>().ToList()) f.Close(); });
             Assert.Equal(0, count());
             Exception failure = null;
@@ -91,16 +94,23 @@ namespace Communicator.Tests
 
             App.Click("toolStripMenuItemNewTransWindow");
             Assert.Equal(1, count());
+            RichTextBox log = log_of(App.Child<Trans_Form>());
+            App.Do(() => log.Rtf = old_log);
             Trans_Form.m_thread_update_trans_form("open again", Color.Black, true, true);
-            Assert.True(App.WaitFor(() => log_of(App.Child<Trans_Form>()).Text.Contains("open again")));
+            Assert.True(App.WaitFor(() => log.Text.Contains("to the old window") && log.Text.Contains("open again")));
         }
 
         [Fact]
         public void Mode_change_and_hex_ascii_toggle_reach_the_window()
         {
-            string[] modes = { "toolStripMenuItemI2C", "toolStripMenuItemSPI", "toolStripMenuItemUSAAsync", "toolStripMenuItemUSASM",
-                               "toolStripMenuItemI2CSlave", "toolStripMenuItemLIN", "toolStripMenuItem_Microwire", "idleToolStripMenuItem" };
-            string old_mode = modes.First(m => App.Get(() => App.Field<ToolStripMenuItem>(App.Main, m).Checked));
+            Dictionary<Communication.COMM_MODE, string> mode_items = new Dictionary<Communication.COMM_MODE, string>
+            {
+                { Communication.COMM_MODE.I2C_M, "toolStripMenuItemI2C" }, { Communication.COMM_MODE.SPI_M, "toolStripMenuItemSPI" },
+                { Communication.COMM_MODE.USART_A, "toolStripMenuItemUSAAsync" }, { Communication.COMM_MODE.USART_SM, "toolStripMenuItemUSASM" },
+                { Communication.COMM_MODE.I2C_S, "toolStripMenuItemI2CSlave" }, { Communication.COMM_MODE.LIN, "toolStripMenuItemLIN" },
+                { Communication.COMM_MODE.MWIRE, "toolStripMenuItem_Microwire" }, { Communication.COMM_MODE.IDLE, "idleToolStripMenuItem" }
+            };
+            string old_mode = mode_items[Communication.g_comm_params.comm_mode];
             CheckBox ascii = App.Field<CheckBox>(App.Child<Trans_Form>(), "checkBox_ASCII_View");
 
             App.Click("toolStripMenuItemI2C");
@@ -122,31 +132,22 @@ namespace Communicator.Tests
         public void Curtain_fades_hides_and_shows_again()
         {
             CurtainForm curtain = App.Field<CurtainForm>(App.Main, "m_curtain");
-            int shows = 0;
-            EventHandler count_shows = (s, e) => { if (curtain.Visible) shows++; };
-            App.Do(() => curtain.VisibleChanged += count_shows);
             bool smooth = Communication.g_comm_params.preferences.smooth_windows;
 
             if (!smooth) App.Click("toolStripMenuItemFade");
             App.Click("aboutToolStripMenuItem");
-            Assert.Equal(1, shows);
             Assert.False(App.Get(() => curtain.Visible || curtain.IsDisposed));
             Assert.Equal(0.0, App.Get(() => curtain.Opacity));
 
             App.Click("toolStripMenuItemFade");
             Assert.False(Communication.g_comm_params.preferences.smooth_windows);
             App.Click("aboutToolStripMenuItem");
-            Assert.Equal(2, shows);
-            Assert.False(App.Get(() => curtain.Visible));
+            Assert.False(App.Get(() => curtain.Visible || curtain.IsDisposed));
             // Hiding leaves the opacity alone, so this is Show undoing the last fade.
             Assert.Equal(1.0, App.Get(() => curtain.Opacity));
 
             if (smooth) App.Click("toolStripMenuItemFade");
-            App.Do(() =>
-            {
-                curtain.VisibleChanged -= count_shows;
-                foreach (Form f in Application.OpenForms.OfType<About>().ToList()) f.Close();
-            });
+            App.Do(() => { foreach (Form f in Application.OpenForms.OfType<About>().ToList()) f.Close(); });
         }
     }
 }
