@@ -1,7 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,17 +15,31 @@ namespace Communicator.Tests
     [Collection("app")]
     public class WindowsTests
     {
-        private static readonly string[] MODE_ITEMS = { "toolStripMenuItemI2C", "toolStripMenuItemI2CSlave", "toolStripMenuItemSPI",
-            "toolStripMenuItem_Microwire", "toolStripMenuItemUSAAsync", "toolStripMenuItemUSASM", "toolStripMenuItemLIN", "idleToolStripMenuItem" };
+        private static readonly Dictionary<Communication.COMM_MODE, string> MODE_ITEMS = new Dictionary<Communication.COMM_MODE, string>
+        {
+            { Communication.COMM_MODE.IDLE, "idleToolStripMenuItem" }, { Communication.COMM_MODE.I2C_M, "toolStripMenuItemI2C" },
+            { Communication.COMM_MODE.I2C_S, "toolStripMenuItemI2CSlave" }, { Communication.COMM_MODE.SPI_M, "toolStripMenuItemSPI" },
+            { Communication.COMM_MODE.MWIRE, "toolStripMenuItem_Microwire" }, { Communication.COMM_MODE.USART_A, "toolStripMenuItemUSAAsync" },
+            { Communication.COMM_MODE.USART_SM, "toolStripMenuItemUSASM" }, { Communication.COMM_MODE.LIN, "toolStripMenuItemLIN" },
+        };
 
         public WindowsTests(App app)
         {
+            // The harness lets tests in while Form1_Load still pumps messages (DoEvents), before
+            // it has set up the mode handlers' Configuration delegates.
+            Assert.True(App.WaitFor(() => App.Field<bool>(App.Main, "m_we_have_loaded"), 30000));
         }
 
-        // The mode menu item that is checked now, to click again when a test has changed the mode.
-        private static string mode_item()
+        /// <summary>
+        /// Clicks the mode menu item of p_mode when the mode has changed since. A click on the
+        /// item of the current mode would only clear its check mark (CheckOnClick).
+        /// </summary>
+        private static void restore_mode(Communication.COMM_MODE p_mode)
         {
-            return App.Get(() => MODE_ITEMS.First(n => App.Field<ToolStripMenuItem>(App.Main, n).Checked));
+            if (Communication.g_comm_params.comm_mode != p_mode)
+            {
+                App.Click(MODE_ITEMS[p_mode]);
+            }
         }
 
         private static bool communication_menu_enabled()
@@ -36,7 +51,7 @@ namespace Communicator.Tests
         [Fact]
         public void Demo_holds_the_communications_menu_until_it_closes()
         {
-            string mode = mode_item();
+            Communication.COMM_MODE mode = Communication.g_comm_params.comm_mode;
             App.Click("toolStripMenuItemI2C_Demo");
             Demo demo = App.Child<Demo>();
             Assert.False(App.Get(communication_menu_enabled));
@@ -46,13 +61,13 @@ namespace Communicator.Tests
             Assert.True(App.WaitFor(communication_menu_enabled));
             Assert.False(Communication.g_comm_params.open_windows.demo);
             Assert.False(Communication.g_comm_params.in_demo_page);
-            App.Click(mode);
+            restore_mode(mode);
         }
 
         [Fact]
         public void Connections_follows_a_mode_change()
         {
-            string mode = mode_item();
+            Communication.COMM_MODE mode = Communication.g_comm_params.comm_mode;
             App.Click("toolStripMenuItem_Connections");
             Connections connections = App.Child<Connections>();
             App.Click("toolStripMenuItemSPI");
@@ -63,13 +78,13 @@ namespace Communicator.Tests
 
             App.Do(() => connections.Close());
             Assert.False(Communication.g_comm_params.open_windows.connections);
-            App.Click(mode);
+            restore_mode(mode);
         }
 
         [Fact]
         public void I2C_slave_profile_keeps_a_large_register_in_its_grid()
         {
-            string mode = mode_item();
+            Communication.COMM_MODE mode = Communication.g_comm_params.comm_mode;
             App.Click("toolStripMenuItemI2CSlave");
             App.Click("i2CSlaveProfileToolStripMenuItem");
             I2CSProfile profile = App.Child<I2CSProfile>();
@@ -93,34 +108,56 @@ namespace Communicator.Tests
 
             App.Do(() => profile.Close());
             Assert.Null(App.Child<I2CSArray>());
-            App.Click(mode);
+            restore_mode(mode);
         }
 
         [Fact]
         public void Template_row_value_reaches_its_graph()
         {
+            Communication.COMM_MODE mode = Communication.g_comm_params.comm_mode;
+            if (mode != Communication.COMM_MODE.I2C_M)
+            {
+                App.Click(MODE_ITEMS[Communication.COMM_MODE.I2C_M]);
+            }
+            string scripts = Path.Combine(App.Folder, "CommScripts.txt");
+            string old_scripts = File.Exists(scripts) ? File.ReadAllText(scripts) : null;
+            // Writes 16 and 17 of the slave at A0 and reads them back.
+            File.WriteAllText(scripts, "Read2 I2C 80 87 02 A0 10 82 87 01 A1 88 02 81\n");
+            byte[] data = { 0x02, 0x01 };
+            string text = "";
+            Assert.True(PICkitS.Basic.Send_I2CWrite_Cmd(0xA0, 0x10, 2, ref data, ref text));
+
             App.Click("createTemplateToolStripMenuItem");
             UDT template = App.Child<UDT>();
             App.Do(() =>
             {
+                App.Field<CheckBox>(template, "checkBox_Active_0").Checked = true;
+                App.Field<ComboBox>(template, "comboBox_Script_0").SelectedItem = "Read2";
+                App.Field<CheckBox>(template, "checkBox_Data_Return_0").Checked = true;
+                App.Field<ComboBox>(template, "comboBox_Byte_Count_0").SelectedIndex = 1;
                 App.Field<TextBox>(template, "textBox_Slope_0").Text = "0.5";
-                App.Field<TextBox>(template, "textBox_Offset_0").Text = "1";
+                App.Field<NumericUpDown>(template, "numericUpDown_Iterations").Value = 1;
                 // A user's click: it checks the box and opens the graph.
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(App.Field<CheckBox>(template, "checkBox_Graph_0"), new object[] { EventArgs.Empty });
             });
             UDPGraph graph = App.Child<UDPGraph>();
+            // Run All reads the row on the template's batch thread.
+            App.Do(() => App.Field<Button>(template, "button_Run_All").PerformClick());
 
-            // The reply byte as the reader leaves it; the row decodes it on the batch thread.
-            Communication.g_comm_params.user_defined_array[0] = 200;
-            Thread batch = new Thread(() => typeof(UDT).GetMethod("process_the_user_defined_data", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(template, new object[] { 0 }));
-            batch.Start();
-            batch.Join();
-            Assert.True(App.WaitFor(() => App.Field<Label>(graph, "label_value").Text == "101"));
-
+            // 0x0102 = 258, least significant first; 0.5 * 258 + 0.
+            Assert.True(App.WaitFor(() => App.Field<Label>(graph, "label_value").Text == "129"));
             App.Do(() => template.Close());
             Assert.Null(App.Child<UDPGraph>());
+            if (old_scripts != null)
+            {
+                File.WriteAllText(scripts, old_scripts);
+            }
+            else
+            {
+                File.Delete(scripts);
+            }
+            restore_mode(mode);
         }
     }
 }
