@@ -303,7 +303,9 @@ namespace Communicator
             {
                 return;
             }
-            if (base.InvokeRequired)
+            // read_status (called from Configuration_Load) runs this on a pool thread, and Mono
+            // answers InvokeRequired false from other threads until Load has returned.
+            if (base.InvokeRequired || Thread.CurrentThread.IsThreadPoolThread)
             {
                 base.BeginInvoke(new thread_display_status_request_data(display_status_request_data), new object[] { p_data });
             }

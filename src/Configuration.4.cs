@@ -27,7 +27,8 @@ namespace Communicator
                 string Caption = "You have changed PICkit Serial Configuration";
                 MessageBoxButtons Buttons = MessageBoxButtons.YesNo;
                 DialogResult Answer;
-                Answer = MessageBox.Show(this, MessageBoxText, Caption, Buttons, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                // No owner: a closed MDI child has no window left to own the box (Mono throws).
+                Answer = MessageBox.Show(MessageBoxText, Caption, Buttons, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 if (Answer == DialogResult.Yes)
                 {
                     // Writes the edited block, then redraws from the same array so the display

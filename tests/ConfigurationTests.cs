@@ -41,6 +41,9 @@ namespace Communicator.Tests
 
         public ConfigurationTests(App app)
         {
+            // Form1_Load runs Application.DoEvents, so the harness can see Form1 up while its Load
+            // (which binds Configuration's static delegates) is still under way.
+            Assert.True(App.WaitFor(() => App.Field<bool>(App.Main, "m_we_have_loaded"), 30000));
             m_mode = App.Get(() => Communication.g_comm_params.comm_mode);
             m_run_mode = App.Get(() => Communication.g_comm_params.preferences.run_mode);
             m_status = status();
@@ -268,6 +271,12 @@ namespace Communicator.Tests
             raise("checkBox1", "Click");
             Assert.Equal("LED2", App.Get(() => ctl<CheckBox>("checkBox1").Text));
             raise("button_Write_LED_1", "Click");
+            // Posted without waiting for the transaction window.
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!App.TransText().Contains("LED1 reconfigured.") && DateTime.Now < end)
+            {
+                System.Threading.Thread.Sleep(50);
+            }
             Assert.Contains("LED1 reconfigured.", App.TransText());
         }
 
