@@ -767,8 +767,9 @@ namespace Communicator
                     // Get the structure from the pointer.
                     Marshal.PtrToStructure(m.LParam, devBroadcastDeviceInterface);
 
-                    // Create a string from the data.
-                    String deviceName = new String(devBroadcastDeviceInterface.dbcc_name, 0, stringSize);
+                    // Create a string from the data, read as UTF-16 from the message itself: Mono
+                    // marshals a char array as 8-bit text whatever the CharSet.
+                    String deviceName = Marshal.PtrToStringUni(m.LParam + Marshal.OffsetOf(typeof(DEV_BROADCAST_DEVICEINTERFACE_1), "dbcc_name").ToInt32(), stringSize);
                     // The name is upper-cased so that the path comparison and the hex ID search
                     // below ignore case.
                     deviceName = deviceName.ToUpper();
