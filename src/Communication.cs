@@ -101,8 +101,8 @@ namespace Communicator
             // The main window's designed client size plus its frame.
             public int startup_form_width = 950, startup_form_height = 670;
             public bool maximized = false;
-            // Product 0x0A04 has its flash end at 0x4000 (Firmware.cs); the analyzer this
-            // program drives ends at 0x8000, like the stand-in's bootloader.
+            // The analyzer's USB IDs. Firmware.cs gives product 0x0A04 a flash end of 0x4000;
+            // this analyzer's flash, like the stand-in's, ends at 0x8000.
             public ushort vendor_id = 0x04D8, product_id = 0x0036;
             public ushort PICkitS_index = 0;
             // Counted again at run time (Form1.update_pksa_count_dropdowns), never saved.
