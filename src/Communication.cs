@@ -169,10 +169,6 @@ namespace Communicator
         // the reader already runs then.
         private static Thread m_ui_thread;
 
-        // Set on the UI thread while the main window's mode check marks are refreshed.
-        [ThreadStatic]
-        private static bool m_refreshing_mode_checks;
-
         private static readonly string[] m_mode_names = { "Idle", "I2C Master", "SPI Master", "SPI Slave", "USART Async",
             "USART Sync Master", "USART Sync Slave", "I2C Slave", "I2C BBM", "I2C Bit Bang Master", "LIN", "Microwire Master" };
 
@@ -413,9 +409,8 @@ namespace Communicator
         public static void Set_Comm_Mode(byte p_mode)
         {
             // The check-mark refresh re-applies the mode through Configuration.m_change_mode, which
-            // comes back here; for USART sync master it applies the async value, so taking that
-            // would flip the mode against every status packet of an analyzer in sync master mode.
-            if (m_refreshing_mode_checks || g_comm_params.comm_mode == (COMM_MODE)p_mode)
+            // comes back here with the mode already set.
+            if (g_comm_params.comm_mode == (COMM_MODE)p_mode)
             {
                 return;
             }
@@ -436,15 +431,7 @@ namespace Communicator
         private static void refresh_mode_checks()
         {
             update_form_title_according_to_mode();
-            m_refreshing_mode_checks = true;
-            try
-            {
-                Form1.m_thread_set_mode_checkboxes();
-            }
-            finally
-            {
-                m_refreshing_mode_checks = false;
-            }
+            Form1.m_thread_set_mode_checkboxes();
         }
 
         public static void update_form_title_according_to_mode()

@@ -310,8 +310,6 @@ namespace Communicator
                     }
 
 
-                // Synchronous USART passes the same m_change_mode value as asynchronous, and
-                // differs only in which menu item is checked.
                 case Communication.COMM_MODE.USART_SM:
                     {
                         toolStripMenuItemI2C.Checked = false;
@@ -322,7 +320,7 @@ namespace Communicator
                         toolStripMenuItemLIN.Checked = false;
                         toolStripMenuItemI2CSlave.Checked = false;
                         toolStripMenuItem_Microwire.Checked = false;
-                        Configuration.m_change_mode(4);
+                        Configuration.m_change_mode(5);
                         break;
                     }
 

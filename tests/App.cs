@@ -43,7 +43,8 @@ namespace Communicator.Tests
             // Splash, 3 s pause, then Form1: Application.OpenForms is only read here, never changed.
             Assert.True(Poll(() => (Main = Application.OpenForms.OfType<Form1>().FirstOrDefault()) != null
                                    && Main.IsHandleCreated && Main.Visible, 60000), "Form1 did not come up");
-            WaitFor(() => true);
+            // Form1 is visible while Form1_Load still runs (it pumps events); tests start after it.
+            Assert.True(WaitFor(() => Field<bool>(Main, "m_we_have_loaded"), 60000), "Form1_Load did not finish");
         }
 
         public void Dispose()
