@@ -327,6 +327,10 @@ namespace Communicator
         {
             // Clears the shared flag marking this window as open, so other code sees it closed.
             Communication.g_comm_params.open_windows.linslaveconfig = false;
+            // The LIN events are static: unsubscribing keeps later frames from reaching this
+            // closed form's controls, which would stop the sender's thread.
+            PICkitS.LIN.OnReceive -= new PICkitS.LIN.GUINotifierOR(LIN_OnReceive);
+            PICkitS.LIN.OnAnswer -= new PICkitS.LIN.GUINotifierOA(LIN_OnAnswer);
         }
 
 
@@ -369,7 +373,8 @@ namespace Communicator
                     break;
 
                 // Indeterminate is the third state of the three-state box and stands for Enhanced.
-                // Checked is set true in both the Classic and Enhanced states.
+                // The box counts as checked in both the Classic and Enhanced states. The state is
+                // set rather than Checked = true, which Mono turns into Classic.
                 case CheckState.Indeterminate:     // Enhanced checksum enabled
                     if (!m_publish_array[p_index].Checked)
                     {
@@ -381,7 +386,7 @@ namespace Communicator
                     }
 
                     m_checksum_array[p_index].Text = "Enhanced";
-                    m_checksum_array[p_index].Checked = true;
+                    m_checksum_array[p_index].CheckState = CheckState.Indeterminate;
                     break;
             }
         }
