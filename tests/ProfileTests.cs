@@ -214,6 +214,9 @@ namespace Communicator.Tests
                 ctl<TextBox>(profile, "textBox_RegName_0").Text = "Temp";
                 define_slot(profile, 3, 0x52, 0x00, true, 3, "AABBCC");
                 ctl<CheckBox>(profile, "checkBox_Read_3").Checked = false;
+                define_slot(profile, 5, 0xA4, 0x20, false, 20, "");
+                ctl<CheckBox>(profile, "checkBox_Array_5").Checked = true;
+                App.Field<I2CSArray[]>(typeof(I2CSProfile), "m_data_array")[5].set_data_grid_element_to_value(3, "5A");
             });
             Func<string> slots = () => string.Join("|", Enumerable.Range(0, 8).Select(i => string.Join(",",
                 ctl<CheckBox>(profile, "checkBox_Active_" + i).Checked, ctl<NumericUpDown>(profile, "numericUpDown_Slave_Addr_" + i).Value,
@@ -231,6 +234,8 @@ namespace Communicator.Tests
             Assert.NotEqual(saved, App.Get(slots));
             file_dialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Open").PerformClick(), "round.pfl");
             Assert.Equal(saved, App.Get(slots));
+            // The large register comes back in a grid of its own.
+            Assert.Equal(0x5A, App.Get(() => App.Field<I2CSArray[]>(typeof(I2CSProfile), "m_data_array")[5].get_byte_from_large_array(3)));
         }
 
         [Fact]
