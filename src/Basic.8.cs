@@ -824,7 +824,9 @@ namespace Communicator
             }
 
             // All pages are removed, and then only the page for the current mode is added back.
-            // IDLE adds none and leaves the timer as it was.
+            // IDLE adds none and leaves the timer as it was. Focus leaves the page first: Mono moves
+            // it from a removed page to the tab control, whose Enter then reads a page it has lost.
+            this.ActiveControl = tabControl1;
             tabControl1.Controls.Clear();
 
             switch (Communication.g_comm_params.comm_mode)
