@@ -94,22 +94,19 @@ namespace Communicator.Tests
             return all.Length > m_mark ? all.Substring(m_mark) : all;
         }
 
-        private bool trans_shows(string p_text, int p_times = 1)
+        /// <summary>Waits until the text written since the test began passes p_test.</summary>
+        private bool trans_holds(Func<string, bool> p_test)
         {
-            for (int i = 0; i < 100 && count(trans(), p_text) < p_times; i++)
+            for (int i = 0; i < 100 && !p_test(trans()); i++)
             {
                 Thread.Sleep(50);
             }
-            return count(trans(), p_text) >= p_times;
+            return p_test(trans());
         }
 
-        private bool trans_ends_with(string p_text)
+        private bool trans_shows(string p_text, int p_times = 1)
         {
-            for (int i = 0; i < 100 && !trans().EndsWith(p_text); i++)
-            {
-                Thread.Sleep(50);
-            }
-            return trans().EndsWith(p_text);
+            return trans_holds(t => count(t, p_text) >= p_times);
         }
 
         private static int count(string p_in, string p_text)
@@ -228,16 +225,16 @@ namespace Communicator.Tests
             click("button_USART_Batch");
             Assert.True(trans_shows("Data sent, but length shortened to 246 bytes."));
             // The echo has all 300; the loopback brings back the 246 sent.
-            Assert.True(trans_ends_with(new string('z', 300) + "\n\n" + new string('z', 246)));
+            Assert.True(trans_holds(t => t.EndsWith(new string('z', 300) + "\n\n" + new string('z', 246))));
 
             // One character at a time: each change sends the last character.
             click("checkBox_Toggle_Write_Mode");
             Assert.False(App.Get(() => field<Button>("button_USART_Batch").Enabled));
             click("button1");
             type("richTextBox_USA_Write", "Q");
-            Assert.True(trans_ends_with("QQ"));
+            Assert.True(trans_holds(t => t.EndsWith("QQ")));
             type("richTextBox_USA_Write", "QW");
-            Assert.True(trans_ends_with("QQWW"));
+            Assert.True(trans_holds(t => t.EndsWith("QQWW")));
         }
 
         [Fact]
@@ -355,12 +352,12 @@ namespace Communicator.Tests
 
         /// <summary>
         /// File > Save of the LIN window, answering its save dialog with p_file as a user types
-        /// it and presses Save.
+        /// it and presses Save (the code reads the name from the dialog it makes itself).
         /// </summary>
         private static void save_as(LINDisplay p_frames, string p_file)
         {
             IAsyncResult done = App.Main.BeginInvoke(new Action(() => App.Field<ToolStripMenuItem>(p_frames, "toolStripMenuItem_Save2").PerformClick()));
-            while (!done.AsyncWaitHandle.WaitOne(100))
+            for (int i = 0; i < 100 && !done.AsyncWaitHandle.WaitOne(100); i++)
             {
                 App.Main.Invoke(new Action(() =>
                 {
@@ -373,6 +370,7 @@ namespace Communicator.Tests
                     }
                 }));
             }
+            Assert.True(done.IsCompleted, "the save dialog did not close");
             App.Main.EndInvoke(done);
         }
     }
