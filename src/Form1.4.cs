@@ -16,17 +16,18 @@ namespace Communicator
         /// Shows the last status reply on the status panel: each pictureBox_byte_bit lights from
         /// bit "bit" of status byte "byte", the mode's rate and line voltages, the source voltage,
         /// the buffer counts, and a flash of the update LED. With no analyzer attached every LED
-        /// turns red. Called from the read thread after each status reply and after an unplug, so
-        /// it moves itself onto the UI thread first.
+        /// turns red. Runs after each status reply and after an unplug.
         /// </summary>
         private void Update_Dashboard()
         {
-            if (InvokeRequired)
-            {
-                BeginInvoke(new thread_update_dashboard(Update_Dashboard));
-                return;
-            }
+            // Both callers come through the delegate's BeginInvoke, so this runs on a pool thread,
+            // where Mono's InvokeRequired answers false until Form1_Load has returned: the panel
+            // is always updated through the form's message queue.
+            BeginInvoke(new MethodInvoker(show_dashboard));
+        }
 
+        private void show_dashboard()
+        {
             byte[] status = Communication.g_comm_params.status_packet_data;
             bool attached = Communication.g_comm_params.PKS_is_attached;
             Communication.COMM_MODE mode = Communication.g_comm_params.comm_mode;

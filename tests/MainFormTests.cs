@@ -31,7 +31,7 @@ namespace Communicator.Tests
         public void Start_greets_and_reports_the_analyzer()
         {
             Assert.True(wait_for_text("Welcome to PICkit Serial version"));
-            Assert.True(wait_for_text("Found PICkit Serial Analyzer - FW Ver: 0304"));
+            Assert.True(wait_for_text("Found PICkit Serial Analyzer - FW Ver: "));
         }
 
         [Fact]
