@@ -101,8 +101,8 @@ namespace Communicator
             // The main window's designed client size plus its frame.
             public int startup_form_width = 950, startup_form_height = 670;
             public bool maximized = false;
-            // Product 0x0A04 has its flash end at 0x4000 (Firmware.cs); the analyzer this
-            // program drives ends at 0x8000, like the stand-in's bootloader.
+            // The analyzer's USB IDs. Firmware.cs gives product 0x0A04 a flash end of 0x4000;
+            // this analyzer's flash, like the stand-in's, ends at 0x8000.
             public ushort vendor_id = 0x04D8, product_id = 0x0036;
             public ushort PICkitS_index = 0;
             // Counted again at run time (Form1.update_pksa_count_dropdowns), never saved.
@@ -164,9 +164,10 @@ namespace Communicator
         // In the working directory, like the program's other files.
         public const string PREFERENCE_FILE = "preferences.txt";
 
-        // Set on the UI thread while the main window's mode check marks are refreshed.
-        [ThreadStatic]
-        private static bool m_refreshing_mode_checks;
+        // Program.Main runs initialize on the thread that then runs the main window. Form1's
+        // InvokeRequired can't tell: under Mono it is false until Form1_Load has returned, and
+        // the reader already runs then.
+        private static Thread m_ui_thread;
 
         private static readonly string[] m_mode_names = { "Idle", "I2C Master", "SPI Master", "SPI Slave", "USART Async",
             "USART Sync Master", "USART Sync Slave", "I2C Slave", "I2C BBM", "I2C Bit Bang Master", "LIN", "Microwire Master" };
@@ -174,6 +175,7 @@ namespace Communicator
         public static void initialize()
         {
             g_comm_params = new COMM_PARAMS();
+            m_ui_thread = Thread.CurrentThread;
         }
 
         public static void startup()
@@ -401,29 +403,35 @@ namespace Communicator
 
         /// <summary>
         /// Called by the reader for every status packet and by Configuration.change_mode. A new
-        /// mode goes into the main window's title and mode check marks.
+        /// mode goes into the main window's title and, when the analyzer reported it, into the
+        /// mode check marks.
         /// </summary>
         public static void Set_Comm_Mode(byte p_mode)
         {
             // The check-mark refresh re-applies the mode through Configuration.m_change_mode, which
-            // comes back here; for USART sync master it applies the async value, so taking that
-            // would flip the mode against every status packet of an analyzer in sync master mode.
-            if (m_refreshing_mode_checks || g_comm_params.comm_mode == (COMM_MODE)p_mode)
+            // comes back here with the mode already set.
+            if (g_comm_params.comm_mode == (COMM_MODE)p_mode)
             {
                 return;
             }
             g_comm_params.comm_mode = (COMM_MODE)p_mode;
-            update_form_title_according_to_mode();
-            // Posted to the main window rather than run here: a mode menu handler first writes the
-            // new mode to the analyzer, and the refresh must not re-apply a mode before that.
-            ((Control)Form1.m_thread_set_mode_checkboxes.Target).BeginInvoke(new MethodInvoker(refresh_mode_checks));
+            // On the UI thread the caller is a mode menu item, a demo page, a control block write or
+            // the refresh itself; each writes the mode to the analyzer and then sets the check
+            // marks. A refresh before that write would put its own mode into the block written.
+            if (Thread.CurrentThread == m_ui_thread)
+            {
+                update_form_title_according_to_mode();
+            }
+            else
+            {
+                ((Control)Form1.m_thread_set_mode_checkboxes.Target).BeginInvoke(new MethodInvoker(refresh_mode_checks));
+            }
         }
 
         private static void refresh_mode_checks()
         {
-            m_refreshing_mode_checks = true;
+            update_form_title_according_to_mode();
             Form1.m_thread_set_mode_checkboxes();
-            m_refreshing_mode_checks = false;
         }
 
         public static void update_form_title_according_to_mode()
