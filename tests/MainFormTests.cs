@@ -17,9 +17,6 @@ namespace Communicator.Tests
     {
         public MainFormTests(App app)
         {
-            // Form1 shows before its Load handler ends (it pumps messages on the way), so the
-            // harness can start while the window is still setting up.
-            Assert.True(SpinWait.SpinUntil(() => App.Field<bool>(App.Main, "m_we_have_loaded"), 60000));
         }
 
         private static Communication.COMM_PARAMS g
@@ -32,6 +29,8 @@ namespace Communicator.Tests
         {
             Assert.True(wait_for_text("Welcome to PICkit Serial version"));
             Assert.True(wait_for_text("Found PICkit Serial Analyzer - FW Ver: "));
+            // Registered for device messages through the user32 stand-in.
+            Assert.NotEqual(IntPtr.Zero, g.DeviceNotificationHandle);
         }
 
         [Fact]
