@@ -33,6 +33,9 @@ namespace Communicator.Tests
 
         public ScriptTests(App app)
         {
+            // Form1_Load runs Application.DoEvents, so the harness can see Form1 up before its
+            // Load has set up the mode changes.
+            Assert.True(App.WaitFor(() => App.Field<bool>(App.Main, "m_we_have_loaded"), 30000));
             m_mode = App.Get(() => Communication.g_comm_params.comm_mode);
             m_view = App.Get(() => Communication.g_comm_params.preferences.transaction_view);
             m_timeout = App.Get(() => Communication.g_comm_params.preferences.script_timeout);
@@ -76,7 +79,8 @@ namespace Communicator.Tests
 
             Assert.Equal("[80][87][02][A0][10][81]", App.Get(() => App.Field<TextBox>(builder, "textBox_Script").Text));
             Assert.Contains("Ping I2C 80 87 02 A0 10 81", File.ReadAllLines("CommScripts.txt"));
-            Assert.Contains("Ping", App.Get(() => App.Field<ListBox>(App.Child<Transactions>(), "listBox_Scripts").Items.Cast<string>().ToList()));
+            Transactions execute = App.Child<Transactions>();
+            Assert.Contains("Ping", App.Get(() => App.Field<ListBox>(execute, "listBox_Scripts").Items.Cast<string>().ToList()));
             UDT udt = open_template();
             Assert.Contains("Ping", App.Get(() => App.Field<ComboBox>(udt, "comboBox_Script_0").Items.Cast<string>().ToList()));
         }
