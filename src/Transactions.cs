@@ -19,9 +19,9 @@ namespace Communicator
 
         public Transactions()
         {
-            InitializeComponent();
             // Eight alike buttons, so they are laid out here rather than one by one in the
-            // designer part.
+            // designer part; before InitializeComponent, so that the form scales them with the
+            // rest when the font differs.
             for (int i = 0; i < NUM_BUTTONS; i++)
             {
                 m_buttons[i] = new Button();
@@ -31,6 +31,7 @@ namespace Communicator
                 m_buttons[i].Click += new EventHandler(button_Script_Click);
                 Controls.Add(m_buttons[i]);
             }
+            InitializeComponent();
             m_thread_Update_List_Box_Scripts = new thread_Update_List_Box_Scripts(Update_List_Box_Scripts);
             m_thread_clear_button_names = new thread_clear_button_names(clear_button_names);
         }
