@@ -296,7 +296,16 @@ namespace Communicator
         /// </summary>
         public void display_status_request_data(ref byte[] p_data)
         {
-            if (base.InvokeRequired)
+            // The static delegates stay bound to this window after it closes, and Form1 keeps
+            // calling them; a closed window has nothing to show (and Mono throws on the title of
+            // a closed MDI child).
+            if (base.IsDisposed)
+            {
+                return;
+            }
+            // read_status (called from Configuration_Load) runs this on a pool thread, and Mono
+            // answers InvokeRequired false from other threads until Load has returned.
+            if (base.InvokeRequired || Thread.CurrentThread.IsThreadPoolThread)
             {
                 base.BeginInvoke(new thread_display_status_request_data(display_status_request_data), new object[] { p_data });
             }
