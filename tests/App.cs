@@ -56,6 +56,12 @@ namespace Communicator.Tests
         /// <summary>Runs p_action on the UI thread; a message box it shows is recorded and answered with p_answer (its first button when null).</summary>
         public static void Do(Action p_action, string p_answer = null)
         {
+            if (Thread.CurrentThread == m_ui)
+            {
+                // Already on the UI thread (a nested call): waiting for it here would never end.
+                p_action();
+                return;
+            }
             IAsyncResult done = Main.BeginInvoke(p_action);
             while (!done.AsyncWaitHandle.WaitOne(50))
             {
