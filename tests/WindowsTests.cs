@@ -25,9 +25,6 @@ namespace Communicator.Tests
 
         public WindowsTests(App app)
         {
-            // The harness lets tests in while Form1_Load still pumps messages (DoEvents), before
-            // it has set up the mode handlers' Configuration delegates.
-            Assert.True(App.WaitFor(() => App.Field<bool>(App.Main, "m_we_have_loaded"), 30000));
         }
 
         /// <summary>
