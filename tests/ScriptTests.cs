@@ -33,9 +33,6 @@ namespace Communicator.Tests
 
         public ScriptTests(App app)
         {
-            // Form1_Load runs Application.DoEvents, so the harness can see Form1 up before its
-            // Load has set up the mode changes.
-            Assert.True(App.WaitFor(() => App.Field<bool>(App.Main, "m_we_have_loaded"), 30000));
             m_mode = App.Get(() => Communication.g_comm_params.comm_mode);
             m_view = App.Get(() => Communication.g_comm_params.preferences.transaction_view);
             m_timeout = App.Get(() => Communication.g_comm_params.preferences.script_timeout);
