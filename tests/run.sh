@@ -5,5 +5,6 @@ export MONO_IOMAP=all
 dotnet build Communicator.slnx -c Release -v q -nologo || { echo "0 passed, 1 failed"; exit 1; }
 timeout 2400 xvfb-run -a dotnet test tests/Communicator.Tests.csproj -c Release --no-build -nologo --logger "console;verbosity=normal" 2>&1 | tee /tmp/communicator-tests.txt
 rc=${PIPESTATUS[0]}
-sed -n 's/.*Failed: *\([0-9]*\), *Passed: *\([0-9]*\),.*/\2 \1/p' /tmp/communicator-tests.txt | awk '{p+=$1;f+=$2} END{printf "%d passed, %d failed\n",p,f}'
+# Counted per test, so a run cut short still reports what ran; a failed run with no failed test counts as one failure.
+awk -v rc=$rc '/^ +Passed [A-Za-z]/{p++} /^ +Failed [A-Za-z]/{f++} END{if(rc!=0&&f==0)f=1; printf "%d passed, %d failed\n",p,f}' /tmp/communicator-tests.txt
 exit $rc
