@@ -76,7 +76,8 @@ namespace Communicator.Tests
 
             Assert.Equal("[80][87][02][A0][10][81]", App.Get(() => App.Field<TextBox>(builder, "textBox_Script").Text));
             Assert.Contains("Ping I2C 80 87 02 A0 10 81", File.ReadAllLines("CommScripts.txt"));
-            Assert.Contains("Ping", App.Get(() => App.Field<ListBox>(App.Child<Transactions>(), "listBox_Scripts").Items.Cast<string>().ToList()));
+            Transactions execute = App.Child<Transactions>();
+            Assert.Contains("Ping", App.Get(() => App.Field<ListBox>(execute, "listBox_Scripts").Items.Cast<string>().ToList()));
             UDT udt = open_template();
             Assert.Contains("Ping", App.Get(() => App.Field<ComboBox>(udt, "comboBox_Script_0").Items.Cast<string>().ToList()));
         }
