@@ -238,7 +238,7 @@ namespace Communicator.Tests
         }
 
         [Fact]
-        public void LIN_frames_reach_the_LIN_window_and_save_as_CSV()
+        public void LIN_frames_reach_the_LIN_window_and_save_and_open_as_CSV()
         {
             open("toolStripMenuItemLIN");
             Assert.Equal("Basic Operations - LIN", App.Get(() => m_basic.Text));
@@ -264,15 +264,19 @@ namespace Communicator.Tests
             Assert.Equal("CD", text("textBox_LIN_Checksum"));
             Assert.Equal(Color.LawnGreen, App.Get(() => field<PictureBox>("pictureBox_LIN_Status").BackColor));
 
-            string csv = Path.Combine(App.Folder, "frames.csv");
-            save_as(frames, "frames.csv");
-            string[] lines = File.ReadAllLines(csv);
+            // A name ending in "t" saves the text as shown, any other name as CSV.
+            file_dialog(frames, "toolStripMenuItem_Save2", "frames.txt");
+            Assert.Contains("OnReceive    21  [F0][20][CD]", File.ReadAllText(Path.Combine(App.Folder, "frames.txt")));
+            file_dialog(frames, "toolStripMenuItem_Save2", "frames.csv");
+            string[] lines = File.ReadAllLines(Path.Combine(App.Folder, "frames.csv"));
             Assert.Equal(2, lines.Length);
             Assert.Matches(@"^1,[0-9.]+,OnReceive,20,\[F0\]\[20\]\[CE\],\d+,None,$", lines[0]);
             Assert.StartsWith("2,", lines[1]);
 
             App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
             Assert.Equal("", App.Get(() => rows.Text));
+            file_dialog(frames, "toolStripMenuItem_Open2", "frames.csv");
+            Assert.Contains("OnReceive    20  [F0][20][CE]", App.Get(() => rows.Text));
             App.Do(() => frames.Close());
             Assert.False(Communication.g_comm_params.open_windows.lindisplay);
         }
@@ -351,12 +355,12 @@ namespace Communicator.Tests
         }
 
         /// <summary>
-        /// File > Save of the LIN window, answering its save dialog with p_file as a user types
-        /// it and presses Save (the code reads the name from the dialog it makes itself).
+        /// Clicks p_item of the LIN window's File menu and answers the file dialog it opens with
+        /// p_file as a user types it (the code reads the name from the dialog it makes itself).
         /// </summary>
-        private static void save_as(LINDisplay p_frames, string p_file)
+        private static void file_dialog(LINDisplay p_frames, string p_item, string p_file)
         {
-            IAsyncResult done = App.Main.BeginInvoke(new Action(() => App.Field<ToolStripMenuItem>(p_frames, "toolStripMenuItem_Save2").PerformClick()));
+            IAsyncResult done = App.Main.BeginInvoke(new Action(() => App.Field<ToolStripMenuItem>(p_frames, p_item).PerformClick()));
             for (int i = 0; i < 100 && !done.AsyncWaitHandle.WaitOne(100); i++)
             {
                 App.Main.Invoke(new Action(() =>
@@ -370,7 +374,7 @@ namespace Communicator.Tests
                     }
                 }));
             }
-            Assert.True(done.IsCompleted, "the save dialog did not close");
+            Assert.True(done.IsCompleted, "the file dialog did not close");
             App.Main.EndInvoke(done);
         }
     }
