@@ -117,7 +117,15 @@ namespace Communicator.Tests
         private static void answer_message_box(string p_answer)
         {
             Form box = null;
-            Main.Invoke(new Action(() => box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)));
+            try
+            {
+                Main.Invoke(new Action(() => box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)));
+            }
+            catch (InvalidOperationException)
+            {
+                // Form1 is closing (the end of the run): nothing is left to answer.
+                return;
+            }
             if (box == null)
             {
                 return;
