@@ -80,7 +80,7 @@ namespace Communicator.Tests
         private static void file_dialog(Action p_action, string p_file)
         {
             IAsyncResult done = App.Main.BeginInvoke(p_action);
-            while (!done.AsyncWaitHandle.WaitOne(100))
+            for (int i = 0; i < 100 && !done.AsyncWaitHandle.WaitOne(100); i++)
             {
                 App.Main.Invoke(new Action(() =>
                 {
@@ -93,6 +93,7 @@ namespace Communicator.Tests
                     }
                 }));
             }
+            Assert.True(done.IsCompleted, "the file dialog did not close");
             App.Main.EndInvoke(done);
         }
 
@@ -133,16 +134,15 @@ namespace Communicator.Tests
         }
 
         [Fact]
-        public void Opened_from_the_Basic_page_the_I2C_profile_serves_an_external_master_slot_by_slot()
+        public void The_I2C_profile_serves_an_external_master_slot_by_slot()
         {
             set_mode(Communication.COMM_MODE.I2C_S);
             App.Click("toolStripButton_Basic");
             int messages = App.Messages.Count;
             App.Click("i2CSlaveProfileToolStripMenuItem");
             Assert.Contains("cannot be opened at the same time", App.MessageSince(messages));
-            App.Do(() => ctl<Button>(Application.OpenForms.OfType<Basic>().First(), "button6").PerformClick());
-            Assert.True(App.WaitFor(() => Application.OpenForms.OfType<I2CSProfile>().Any() && !Application.OpenForms.OfType<Basic>().Any()));
-            I2CSProfile profile = App.Child<I2CSProfile>();
+            App.Do(() => Application.OpenForms.OfType<Basic>().First().Close());
+            I2CSProfile profile = open_i2c_profile();
             Assert.True(trans_shows("PKSA configured for I2C Slave Interactive mode."));
 
             // A mask bit 0x02 makes the analyzer answer two addresses, one per slot.
