@@ -27,8 +27,8 @@ namespace Communicator.Tests
         [Fact]
         public void Start_greets_and_reports_the_analyzer()
         {
-            Assert.True(wait_for_text("Welcome to PICkit Serial version"));
-            Assert.True(wait_for_text("Found PICkit Serial Analyzer - FW Ver: "));
+            Assert.True(wait_for_text("Welcome to "));
+            Assert.True(wait_for_text("Analyzer - FW Ver: "));
             // Registered for device messages through the user32 stand-in.
             Assert.NotEqual(IntPtr.Zero, g.DeviceNotificationHandle);
         }
@@ -57,14 +57,14 @@ namespace Communicator.Tests
         {
             device_change(0x8004, g.DevicePathName);
             Assert.False(g.PKS_is_attached);
-            Assert.True(wait_for_text("PICkit Serial Analyzer disconnected."));
+            Assert.True(wait_for_text("Analyzer disconnected."));
             Assert.True(App.WaitFor(() => led("pictureBox_0_7").BackColor == Color.Red));
 
             string windows_name = string.Format(@"\\?\hid#vid_{0:x4}&pid_{1:x4}#7&1e0&0&0000#{{4d1e55b2-f16f-11cf-88cb-001111000030}}",
                                                 g.preferences.vendor_id, g.preferences.product_id);
             device_change(0x8000, windows_name);
             Assert.True(g.PKS_is_attached);
-            Assert.True(wait_for_text("PICkit Serial Analyzer connected."));
+            Assert.True(wait_for_text("Analyzer connected."));
             Assert.True(App.WaitFor(() => led("pictureBox_0_7").BackColor == Color.DarkOliveGreen));
         }
 

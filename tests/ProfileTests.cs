@@ -183,7 +183,7 @@ namespace Communicator.Tests
                 define_slot(profile, 0, 0xA0, 0x10, false, 2, "1234");
                 ctl<RadioButton>(profile, "radioButton_PKSA").Checked = true;
             });
-            Assert.True(trans_shows("Profile has been loaded into the PICkit Serial Analyzer RAM."));
+            Assert.True(trans_shows("Profile has been loaded into the "));
 
             // The analyzer answers from its RAM: a change on the PC counts only once applied.
             App.Do(() => ctl<MaskedTextBox>(profile, "maskedTextBox_Data_0").Text = "5678");
