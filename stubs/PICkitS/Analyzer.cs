@@ -150,8 +150,8 @@ namespace PICkitS
 
         /// <summary>
         /// The status reply. Groups sit so that the reader's copy lands on the same indices:
-        /// status_packet_data[k] == packet[k] for k = 7..58; the CBuf status group comes last
-        /// because the reader signals "status updated" on it.
+        /// status_packet_data[k] == packet[k] for the bytes it copies (7..30, 32..51, 53..58);
+        /// the CBuf status group comes last because the reader signals "status updated" on it.
         /// </summary>
         internal static byte[] status_image()
         {
