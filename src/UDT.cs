@@ -1660,7 +1660,7 @@ namespace Communicator
                     string dateString = CurrentDateTimeObj.ToLongDateString();
                     string timeString = CurrentDateTimeObj.ToLongTimeString();
 
-                    line = String.Format("; User Defined Template Output\n");
+                    line = String.Format("; I2C Slave Profile\n");
                     writer.WriteLine(line);
                     line = "; Updated: " + dateString + "   " + timeString + "";
                     writer.WriteLine(line);
