@@ -1434,6 +1434,7 @@ this.Controls.Add(this.gaugeContainer_LED_Voltage_Source);
 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 this.Name = "Test";
 this.Text = "Test";
+this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Test_FormClosing);
 this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Test_FormClosed);
 this.VisibleChanged += new System.EventHandler(this.Test_VisibleChanged);
 this.Load += new System.EventHandler(this.Test_Load);
@@ -2245,6 +2246,13 @@ this.PerformLayout();
         private void Test_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
+        }
+
+        private void Test_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            // Mono raises no VisibleChanged when it closes a maximized window, so AutoTest is
+            // cleared here, while the lamps the run turns off on its way out still exist.
+            checkBox_Mode.Checked = false;
         }
 
         private void Test_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
