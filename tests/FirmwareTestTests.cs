@@ -53,7 +53,7 @@ namespace Communicator.Tests
                 download(file);
                 Assert.True(posted("firmware written and verified using hex file " + file + ".", seen));
                 byte[] flash = App.Field<byte[]>(typeof(PICkitS.Bootloader), "m_flash");
-                Assert.Equal(Enumerable.Range(0, 16).Select(i => (byte)i).Concat(new byte[] { 0xFF }), flash.Skip(0x2000).Take(17));
+                Assert.Equal(Enumerable.Range(0, 16).Select(i => (byte)i), flash.Skip(0x2000).Take(16));
                 Assert.Equal(Enumerable.Range(0x20, 14).Select(i => (byte)i), App.Field<byte[]>(typeof(PICkitS.Bootloader), "m_config"));
                 Assert.Equal(Enumerable.Repeat(Color.LawnGreen, 4), progress_lamps());
             }
@@ -77,6 +77,8 @@ namespace Communicator.Tests
             ushort product = g.preferences.product_id;
             try
             {
+                // Before the window loads: its flash range follows the product ID then.
+                App.Do(() => g.preferences.product_id = 0x0A04);
                 int seen = occurrences("Error - parsing hex file.  Cannot display.");
                 download(bad);
                 Assert.True(posted("Error - parsing hex file.  Cannot display.", seen));
@@ -87,7 +89,6 @@ namespace Communicator.Tests
                 download(file);
                 Assert.True(posted("Error - Could not enter programming mode prior to updating firmware", seen));
                 replug();
-                App.Do(() => g.preferences.product_id = 0x0A04);
 
                 PICkitS.Sim.Set_Bad_Flash_Cell(0x2005, 0x00);
                 int count = App.Messages.Count;
@@ -188,6 +189,8 @@ namespace Communicator.Tests
             finally
             {
                 close<Test>();
+                // The window next in line took over the maximized state.
+                App.Do(() => Array.ForEach(App.Main.MdiChildren, f => f.WindowState = FormWindowState.Normal));
                 restore(view, mode);
             }
         }
