@@ -237,7 +237,7 @@ namespace Communicator.Tests
         /// </summary>
         private static void restore(Communication.RUN_MODE p_view, Communication.COMM_MODE p_mode)
         {
-            if (p_view != Communication.RUN_MODE.EXPERT)
+            if (g.preferences.run_mode != p_view)
             {
                 App.Click(p_view == Communication.RUN_MODE.BASIC ? "toolStripMenuItemBasic" : "toolStripMenuItemAdvanced");
             }
