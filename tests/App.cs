@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -186,6 +187,101 @@ namespace Communicator.Tests
         {
             return Get(() => string.Join("\n", Application.OpenForms.OfType<Trans_Form>()
                 .SelectMany(f => all_controls(f)).OfType<TextBoxBase>().Select(t => t.Text)));
+        }
+
+        /// <summary>The mode menu item of each mode (SPI slave is reached through SPI's).</summary>
+        public static readonly Dictionary<Communication.COMM_MODE, string> ModeItems = new Dictionary<Communication.COMM_MODE, string>
+        {
+            { Communication.COMM_MODE.IDLE, "idleToolStripMenuItem" }, { Communication.COMM_MODE.I2C_M, "toolStripMenuItemI2C" },
+            { Communication.COMM_MODE.I2C_S, "toolStripMenuItemI2CSlave" }, { Communication.COMM_MODE.SPI_M, "toolStripMenuItemSPI" },
+            { Communication.COMM_MODE.SPI_S, "toolStripMenuItemSPI" }, { Communication.COMM_MODE.MWIRE, "toolStripMenuItem_Microwire" },
+            { Communication.COMM_MODE.USART_A, "toolStripMenuItemUSAAsync" }, { Communication.COMM_MODE.USART_SM, "toolStripMenuItemUSASM" },
+            { Communication.COMM_MODE.LIN, "toolStripMenuItemLIN" },
+        };
+
+        /// <summary>
+        /// Picks p_mode from its menu item when it is not the mode already (a click on the item of
+        /// the current mode would only clear its check mark); true once the program is in it.
+        /// </summary>
+        public static bool SetMode(Communication.COMM_MODE p_mode)
+        {
+            if (Get(() => Communication.g_comm_params.comm_mode) == p_mode)
+            {
+                return true;
+            }
+            Click(ModeItems[p_mode]);
+            return WaitFor(() => Communication.g_comm_params.comm_mode == p_mode);
+        }
+
+        /// <summary>Waits until the transaction windows show all of p_texts.</summary>
+        public static bool TransShows(params string[] p_texts)
+        {
+            // Polled from here: TransText runs on the UI thread itself, so not inside WaitFor.
+            for (int i = 0; i < 100; i++)
+            {
+                string text = TransText();
+                if (p_texts.All(t => text.Contains(t)))
+                {
+                    return true;
+                }
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Runs p_action on the UI thread and answers the file dialog it opens with p_file, as a
+        /// user types the name and presses Save or Open (the code reads the name from the dialog
+        /// it makes itself); message boxes are answered as Do answers them.
+        /// </summary>
+        public static void FileDialog(Action p_action, string p_file, string p_answer = null, int p_seconds = 10)
+        {
+            IAsyncResult done = Main.BeginInvoke(p_action);
+            for (DateTime end = DateTime.Now.AddSeconds(p_seconds); !done.AsyncWaitHandle.WaitOne(100) && DateTime.Now < end; )
+            {
+                Main.Invoke(new Action(() =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+                    if (dialog != null)
+                    {
+                        object owner = Field<object>(dialog, "owner");
+                        Field<ComboBox>(owner, "fileNameComboBox").Text = p_file;
+                        Field<Button>(owner, "openSaveButton").PerformClick();
+                    }
+                }));
+                answer_message_box(p_answer);
+            }
+            Assert.True(done.IsCompleted, "the file dialog did not close");
+            Main.EndInvoke(done);
+        }
+
+        /// <summary>
+        /// Gives Form1's window procedure a WM_DEVICECHANGE as Windows sends it: lParam points at a
+        /// DEV_BROADCAST_DEVICEINTERFACE whose size is the structure's (32, with one name character
+        /// and padding) plus two bytes per further name character.
+        /// </summary>
+        public static void DeviceChange(int p_event, string p_name)
+        {
+            int size = 32 + 2 * p_name.Length;
+            IntPtr buffer = Marshal.AllocHGlobal(size + 2);
+            try
+            {
+                Marshal.WriteInt32(buffer, 0, size);
+                Marshal.WriteInt32(buffer, 4, 5);
+                Marshal.WriteInt32(buffer, 8, 0);
+                Marshal.Copy(new Guid("4d1e55b2-f16f-11cf-88cb-001111000030").ToByteArray(), 0, buffer + 12, 16);
+                byte[] name = System.Text.Encoding.Unicode.GetBytes(p_name + "\0");
+                Marshal.Copy(name, 0, buffer + 28, name.Length);
+                Do(() =>
+                {
+                    Message m = Message.Create(Main.Handle, 0x0219, (IntPtr)p_event, buffer);
+                    typeof(Form1).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Main, new object[] { m });
+                });
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(buffer);
+            }
         }
 
         public static IEnumerable<Control> all_controls(Control p_parent)

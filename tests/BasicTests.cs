@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -17,14 +16,6 @@ namespace Communicator.Tests
     [Collection("app")]
     public class BasicTests : IDisposable
     {
-        private static readonly Dictionary<Communication.COMM_MODE, string> MODE_ITEMS = new Dictionary<Communication.COMM_MODE, string>
-        {
-            { Communication.COMM_MODE.IDLE, "idleToolStripMenuItem" }, { Communication.COMM_MODE.I2C_M, "toolStripMenuItemI2C" },
-            { Communication.COMM_MODE.I2C_S, "toolStripMenuItemI2CSlave" }, { Communication.COMM_MODE.SPI_M, "toolStripMenuItemSPI" },
-            { Communication.COMM_MODE.MWIRE, "toolStripMenuItem_Microwire" }, { Communication.COMM_MODE.USART_A, "toolStripMenuItemUSAAsync" },
-            { Communication.COMM_MODE.USART_SM, "toolStripMenuItemUSASM" }, { Communication.COMM_MODE.LIN, "toolStripMenuItemLIN" },
-        };
-
         private readonly Communication.COMM_MODE m_mode;
         private readonly int m_mark;
         private Basic m_basic;
@@ -42,11 +33,7 @@ namespace Communicator.Tests
             {
                 App.Do(() => m_basic.Close());
             }
-            // A click on the item of the current mode would only clear its check mark.
-            if (Communication.g_comm_params.comm_mode != m_mode)
-            {
-                App.Click(MODE_ITEMS[m_mode]);
-            }
+            App.SetMode(m_mode);
         }
 
         /// <summary>Sets the mode from its menu item and opens Basic from the toolbar.</summary>
@@ -265,9 +252,9 @@ namespace Communicator.Tests
             Assert.Equal(Color.LawnGreen, App.Get(() => field<PictureBox>("pictureBox_LIN_Status").BackColor));
 
             // A name ending in "t" saves the text as shown, any other name as CSV.
-            file_dialog(frames, "toolStripMenuItem_Save2", "frames.txt");
+            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Save2").PerformClick(), "frames.txt");
             Assert.Contains("OnReceive    21  [F0][20][CD]", File.ReadAllText(Path.Combine(App.Folder, "frames.txt")));
-            file_dialog(frames, "toolStripMenuItem_Save2", "frames.csv");
+            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Save2").PerformClick(), "frames.csv");
             string[] lines = File.ReadAllLines(Path.Combine(App.Folder, "frames.csv"));
             Assert.Equal(2, lines.Length);
             Assert.Matches(@"^1,[0-9.]+,OnReceive,20,\[F0\]\[20\]\[CE\],\d+,None,$", lines[0]);
@@ -275,7 +262,7 @@ namespace Communicator.Tests
 
             App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
             Assert.Equal("", App.Get(() => rows.Text));
-            file_dialog(frames, "toolStripMenuItem_Open2", "frames.csv");
+            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Open2").PerformClick(), "frames.csv");
             Assert.Contains("OnReceive    20  [F0][20][CE]", App.Get(() => rows.Text));
             App.Do(() => frames.Close());
             Assert.False(Communication.g_comm_params.open_windows.lindisplay);
@@ -352,30 +339,6 @@ namespace Communicator.Tests
             Assert.False(Communication.g_comm_params.open_windows.basic);
             I2CSProfile profile = App.Child<I2CSProfile>();
             App.Do(() => profile.Close());
-        }
-
-        /// <summary>
-        /// Clicks p_item of the LIN window's File menu and answers the file dialog it opens with
-        /// p_file as a user types it (the code reads the name from the dialog it makes itself).
-        /// </summary>
-        private static void file_dialog(LINDisplay p_frames, string p_item, string p_file)
-        {
-            IAsyncResult done = App.Main.BeginInvoke(new Action(() => App.Field<ToolStripMenuItem>(p_frames, p_item).PerformClick()));
-            for (int i = 0; i < 100 && !done.AsyncWaitHandle.WaitOne(100); i++)
-            {
-                App.Main.Invoke(new Action(() =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                    if (dialog != null)
-                    {
-                        object owner = App.Field<object>(dialog, "owner");
-                        App.Field<ComboBox>(owner, "fileNameComboBox").Text = p_file;
-                        App.Field<Button>(owner, "openSaveButton").PerformClick();
-                    }
-                }));
-            }
-            Assert.True(done.IsCompleted, "the file dialog did not close");
-            App.Main.EndInvoke(done);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -265,32 +264,8 @@ namespace Communicator.Tests
         /// </summary>
         private static void download(string p_file)
         {
-            Thread answer = new Thread(() =>
-            {
-                for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end; Thread.Sleep(100))
-                {
-                    bool done = false;
-                    App.Main.Invoke(new Action(() =>
-                    {
-                        Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                        if (form != null)
-                        {
-                            object dialog = App.Field<object>(form, "owner");
-                            App.Field<ComboBox>(dialog, "fileNameComboBox").Text = p_file;
-                            App.Field<Button>(dialog, "openSaveButton").PerformClick();
-                            done = true;
-                        }
-                    }));
-                    if (done)
-                    {
-                        return;
-                    }
-                }
-            });
-            answer.IsBackground = true;
-            answer.Start();
-            App.Click("toolStripMenuItemFirmware", "OK");
-            answer.Join();
+            // The download runs in the click; 300 s is well beyond the longest (the full flash).
+            App.FileDialog(() => App.Field<ToolStripItem>(App.Main, "toolStripMenuItemFirmware").PerformClick(), p_file, "OK", 300);
         }
 
         /// <summary>
@@ -299,30 +274,9 @@ namespace Communicator.Tests
         /// </summary>
         private static void replug()
         {
-            device_change(0x8004, g.DevicePathName);
-            device_change(0x8000, string.Format(@"\\?\hid#vid_{0:x4}&pid_{1:x4}#7&1e0&0&0000#{{4d1e55b2-f16f-11cf-88cb-001111000030}}",
+            App.DeviceChange(0x8004, g.DevicePathName);
+            App.DeviceChange(0x8000, string.Format(@"\\?\hid#vid_{0:x4}&pid_{1:x4}#7&1e0&0&0000#{{4d1e55b2-f16f-11cf-88cb-001111000030}}",
                                                 g.preferences.vendor_id, g.preferences.product_id));
-        }
-
-        // lParam points at a DEV_BROADCAST_DEVICEINTERFACE: size, type 5, reserved, class GUID, name.
-        private static void device_change(int p_event, string p_name)
-        {
-            byte[] name = System.Text.Encoding.Unicode.GetBytes(p_name + "\0");
-            IntPtr buffer = Marshal.AllocHGlobal(28 + name.Length);
-            try
-            {
-                Marshal.WriteInt32(buffer, 0, 32 + 2 * p_name.Length);
-                Marshal.WriteInt32(buffer, 4, 5);
-                Marshal.WriteInt32(buffer, 8, 0);
-                Marshal.Copy(new Guid("4d1e55b2-f16f-11cf-88cb-001111000030").ToByteArray(), 0, buffer + 12, 16);
-                Marshal.Copy(name, 0, buffer + 28, name.Length);
-                App.Do(() => typeof(Form1).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                                          .Invoke(App.Main, new object[] { Message.Create(App.Main.Handle, 0x0219, (IntPtr)p_event, buffer) }));
-            }
-            finally
-            {
-                Marshal.FreeHGlobal(buffer);
-            }
         }
 
         private static int occurrences(string p_text)

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -27,8 +26,8 @@ namespace Communicator.Tests
         [Fact]
         public void Start_greets_and_reports_the_analyzer()
         {
-            Assert.True(wait_for_text("Welcome to "));
-            Assert.True(wait_for_text("Analyzer - FW Ver: "));
+            Assert.True(App.TransShows("Welcome to "));
+            Assert.True(App.TransShows("Analyzer - FW Ver: "));
             // Registered for device messages through the user32 stand-in.
             Assert.NotEqual(IntPtr.Zero, g.DeviceNotificationHandle);
         }
@@ -55,16 +54,16 @@ namespace Communicator.Tests
         [Fact]
         public void Unplug_turns_the_panel_red_and_plug_brings_the_analyzer_back()
         {
-            device_change(0x8004, g.DevicePathName);
+            App.DeviceChange(0x8004, g.DevicePathName);
             Assert.False(g.PKS_is_attached);
-            Assert.True(wait_for_text("Analyzer disconnected."));
+            Assert.True(App.TransShows("Analyzer disconnected."));
             Assert.True(App.WaitFor(() => led("pictureBox_0_7").BackColor == Color.Red));
 
             string windows_name = string.Format(@"\\?\hid#vid_{0:x4}&pid_{1:x4}#7&1e0&0&0000#{{4d1e55b2-f16f-11cf-88cb-001111000030}}",
                                                 g.preferences.vendor_id, g.preferences.product_id);
-            device_change(0x8000, windows_name);
+            App.DeviceChange(0x8000, windows_name);
             Assert.True(g.PKS_is_attached);
-            Assert.True(wait_for_text("Analyzer connected."));
+            Assert.True(App.TransShows("Analyzer connected."));
             Assert.True(App.WaitFor(() => led("pictureBox_0_7").BackColor == Color.DarkOliveGreen));
         }
 
@@ -96,7 +95,7 @@ namespace Communicator.Tests
             {
                 App.Click("setModeToExpertToolStripMenuItem");
                 Assert.True(App.Get(() => item("advancedCommandsToolStripMenuItem").Available && item("toolStripTextBox_Vendor_ID").Available));
-                Assert.True(wait_for_text("Expert View Set."));
+                Assert.True(App.TransShows("Expert View Set."));
                 App.Click("toolStripMenuItemBasic");
                 Assert.True(App.Get(() => !item("advancedCommandsToolStripMenuItem").Available && !item("toolStripTextBox_Vendor_ID").Available
                                           && !App.Field<Panel>(App.Main, "panel_Advanced").Visible));
@@ -139,35 +138,6 @@ namespace Communicator.Tests
             Assert.Equal("Could not find User's Guide . . .", App.MessageSince(count));
         }
 
-        /// <summary>
-        /// Gives Form1's window procedure a WM_DEVICECHANGE as Windows sends it: lParam points at a
-        /// DEV_BROADCAST_DEVICEINTERFACE whose size is the structure's (32, with one name character
-        /// and padding) plus two bytes per further name character.
-        /// </summary>
-        private static void device_change(int p_event, string p_name)
-        {
-            int size = 32 + 2 * p_name.Length;
-            IntPtr buffer = Marshal.AllocHGlobal(size + 2);
-            try
-            {
-                Marshal.WriteInt32(buffer, 0, size);
-                Marshal.WriteInt32(buffer, 4, 5);
-                Marshal.WriteInt32(buffer, 8, 0);
-                Marshal.Copy(new Guid("4d1e55b2-f16f-11cf-88cb-001111000030").ToByteArray(), 0, buffer + 12, 16);
-                byte[] name = System.Text.Encoding.Unicode.GetBytes(p_name + "\0");
-                Marshal.Copy(name, 0, buffer + 28, name.Length);
-                App.Do(() =>
-                {
-                    Message m = Message.Create(App.Main.Handle, 0x0219, (IntPtr)p_event, buffer);
-                    typeof(Form1).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(App.Main, new object[] { m });
-                });
-            }
-            finally
-            {
-                Marshal.FreeHGlobal(buffer);
-            }
-        }
-
         private static void restore_mode(Communication.COMM_MODE p_mode)
         {
             App.Do(() =>
@@ -185,18 +155,6 @@ namespace Communicator.Tests
                 Configuration.m_status_packet_data[16] = (byte)(p_on ? Configuration.m_status_packet_data[16] | 1 : Configuration.m_status_packet_data[16] & ~1);
                 Configuration.write_control_block(true);
             });
-        }
-
-        private static bool wait_for_text(string p_text)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(5); DateTime.Now < end; Thread.Sleep(100))
-            {
-                if (App.TransText().Contains(p_text))
-                {
-                    return true;
-                }
-            }
-            return false;
         }
 
         private static Label label(string p_name)

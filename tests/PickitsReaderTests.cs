@@ -42,22 +42,6 @@ namespace Communicator.Tests
             App.WaitFor(() => Communication.g_comm_params.comm_mode == m_mode);
         }
 
-        /// <summary>Waits until the transaction windows show all of p_texts.</summary>
-        private static bool trans_shows(params string[] p_texts)
-        {
-            // Polled from here: TransText runs on the UI thread itself, so not inside WaitFor.
-            for (int i = 0; i < 50; i++)
-            {
-                string text = App.TransText();
-                if (p_texts.All(t => text.Contains(t)))
-                {
-                    return true;
-                }
-                Thread.Sleep(100);
-            }
-            return false;
-        }
-
         [Fact]
         public void A_status_reply_lands_in_status_packet_data_byte_for_byte_and_sets_the_mode()
         {
@@ -111,7 +95,7 @@ namespace Communicator.Tests
             string read = Communication.Constants.TAG_I2C_EVENT_RESTART_TX.abbrev + tx + "A7" + ack
                           + rx + "5A" + Communication.Constants.TAG_I2C_EVENT_ACK_TX.abbrev
                           + rx + "C3" + Communication.Constants.TAG_I2C_EVENT_NACK_TX.abbrev;
-            Assert.True(trans_shows(written, read), App.TransText());
+            Assert.True(App.TransShows(written, read), App.TransText());
         }
 
         [Fact]
@@ -125,7 +109,7 @@ namespace Communicator.Tests
             Thread reader = new Thread(() => decode.Invoke(null, new object[] { packet }));
             reader.Start();
             Assert.True(reader.Join(5000));
-            Assert.True(trans_shows("Error - packet not formatted correctly", "99 42 00"), App.TransText());
+            Assert.True(App.TransShows("Error - packet not formatted correctly", "99 42 00"), App.TransText());
         }
     }
 }

@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,15 +14,6 @@ namespace Communicator.Tests
     [Collection("app")]
     public class ProfileTests : IDisposable
     {
-        private static readonly Dictionary<Communication.COMM_MODE, string> MODE_ITEMS = new Dictionary<Communication.COMM_MODE, string>
-        {
-            { Communication.COMM_MODE.IDLE, "idleToolStripMenuItem" }, { Communication.COMM_MODE.I2C_M, "toolStripMenuItemI2C" },
-            { Communication.COMM_MODE.I2C_S, "toolStripMenuItemI2CSlave" }, { Communication.COMM_MODE.SPI_M, "toolStripMenuItemSPI" },
-            { Communication.COMM_MODE.SPI_S, "toolStripMenuItemSPI" }, { Communication.COMM_MODE.MWIRE, "toolStripMenuItem_Microwire" },
-            { Communication.COMM_MODE.USART_A, "toolStripMenuItemUSAAsync" }, { Communication.COMM_MODE.USART_SM, "toolStripMenuItemUSASM" },
-            { Communication.COMM_MODE.LIN, "toolStripMenuItemLIN" },
-        };
-
         private readonly Communication.COMM_MODE m_mode;
 
         public ProfileTests(App app)
@@ -41,16 +30,7 @@ namespace Communicator.Tests
                     form.Close();
                 }
             });
-            set_mode(m_mode);
-        }
-
-        private static void set_mode(Communication.COMM_MODE p_mode)
-        {
-            if (App.Get(() => Communication.g_comm_params.comm_mode) != p_mode)
-            {
-                App.Click(MODE_ITEMS[p_mode]);
-                Assert.True(App.WaitFor(() => Communication.g_comm_params.comm_mode == p_mode));
-            }
+            Assert.True(App.SetMode(m_mode));
         }
 
         private static T ctl<T>(Form p_form, string p_name)
@@ -64,43 +44,10 @@ namespace Communicator.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p_box, new object[] { EventArgs.Empty });
         }
 
-        private static bool trans_shows(string p_text)
-        {
-            for (int i = 0; i < 100 && !App.TransText().Contains(p_text); i++)
-            {
-                Thread.Sleep(50);
-            }
-            return App.TransText().Contains(p_text);
-        }
-
-        /// <summary>
-        /// Runs p_action on the UI thread and answers the file dialog it opens with p_file (a name
-        /// in the working folder), as a user types it and presses Save or Open.
-        /// </summary>
-        private static void file_dialog(Action p_action, string p_file)
-        {
-            IAsyncResult done = App.Main.BeginInvoke(p_action);
-            for (int i = 0; i < 100 && !done.AsyncWaitHandle.WaitOne(100); i++)
-            {
-                App.Main.Invoke(new Action(() =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                    if (dialog != null)
-                    {
-                        object owner = App.Field<object>(dialog, "owner");
-                        App.Field<ComboBox>(owner, "fileNameComboBox").Text = p_file;
-                        App.Field<Button>(owner, "openSaveButton").PerformClick();
-                    }
-                }));
-            }
-            Assert.True(done.IsCompleted, "the file dialog did not close");
-            App.Main.EndInvoke(done);
-        }
-
         /// <summary>Opens the I2C slave profile in I2C slave mode, from Form1's menu.</summary>
         private static I2CSProfile open_i2c_profile()
         {
-            set_mode(Communication.COMM_MODE.I2C_S);
+            Assert.True(App.SetMode(Communication.COMM_MODE.I2C_S));
             App.Click("i2CSlaveProfileToolStripMenuItem");
             return App.Child<I2CSProfile>();
         }
@@ -136,14 +83,14 @@ namespace Communicator.Tests
         [Fact]
         public void The_I2C_profile_serves_an_external_master_slot_by_slot()
         {
-            set_mode(Communication.COMM_MODE.I2C_S);
+            Assert.True(App.SetMode(Communication.COMM_MODE.I2C_S));
             App.Click("toolStripButton_Basic");
             int messages = App.Messages.Count;
             App.Click("i2CSlaveProfileToolStripMenuItem");
             Assert.Contains("cannot be opened at the same time", App.MessageSince(messages));
             App.Do(() => Application.OpenForms.OfType<Basic>().First().Close());
             I2CSProfile profile = open_i2c_profile();
-            Assert.True(trans_shows("PKSA configured for I2C Slave Interactive mode."));
+            Assert.True(App.TransShows("PKSA configured for I2C Slave Interactive mode."));
 
             // A mask bit 0x02 makes the analyzer answer two addresses, one per slot.
             byte address = App.Get(() => (byte)ctl<NumericUpDown>(profile, "numericUpDown_PKSA_Slave_Adddr").Value);
@@ -183,7 +130,7 @@ namespace Communicator.Tests
                 define_slot(profile, 0, 0xA0, 0x10, false, 2, "1234");
                 ctl<RadioButton>(profile, "radioButton_PKSA").Checked = true;
             });
-            Assert.True(trans_shows("Profile has been loaded into the "));
+            Assert.True(App.TransShows("Profile has been loaded into the "));
 
             // The analyzer answers from its RAM: a change on the PC counts only once applied.
             App.Do(() => ctl<MaskedTextBox>(profile, "maskedTextBox_Data_0").Text = "5678");
@@ -198,8 +145,8 @@ namespace Communicator.Tests
                 ctl<CheckBox>(profile, "checkBox_Array_0").Checked = true;
                 ctl<Button>(profile, "button_Apply_PKSA").PerformClick();
             });
-            Assert.True(trans_shows("Error - profile is too large."));
-            Assert.True(trans_shows("Ready for I2C Slave Interactive PC Mode operation."));
+            Assert.True(App.TransShows("Error - profile is too large."));
+            Assert.True(App.TransShows("Ready for I2C Slave Interactive PC Mode operation."));
             Assert.True(App.Get(() => ctl<RadioButton>(profile, "radioButton_PC").Checked));
             apply_address(profile, address, mask);
         }
@@ -227,12 +174,12 @@ namespace Communicator.Tests
             string saved = App.Get(slots);
             Assert.StartsWith("True,160,Temp,16,True,True,False,2,12 34|", saved);
 
-            file_dialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Save").PerformClick(), "round.pfl");
+            App.FileDialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Save").PerformClick(), "round.pfl");
             Assert.EndsWith("round", App.Get(() => profile.Text));
             App.Do(() => ctl<ToolStripItem>(profile, "toolStripButton_Clear").PerformClick());
             Assert.Equal("I2C Slave Profile Generator", App.Get(() => profile.Text));
             Assert.NotEqual(saved, App.Get(slots));
-            file_dialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Open").PerformClick(), "round.pfl");
+            App.FileDialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Open").PerformClick(), "round.pfl");
             Assert.Equal(saved, App.Get(slots));
             // The large register comes back in a grid of its own.
             Assert.Equal(0x5A, App.Get(() => App.Field<I2CSArray[]>(typeof(I2CSProfile), "m_data_array")[5].get_byte_from_large_array(3)));
@@ -243,14 +190,14 @@ namespace Communicator.Tests
         {
             File.WriteAllText("short.pfl", "; I2C Slave Profile\n  True      A0     Temp           10     True   True    False   02      False     12\n");
             I2CSProfile profile = open_i2c_profile();
-            file_dialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Open").PerformClick(), "short.pfl");
-            Assert.True(trans_shows("Error reading register Temp in profile - data byte count mismatch"));
+            App.FileDialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Open").PerformClick(), "short.pfl");
+            Assert.True(App.TransShows("Error reading register Temp in profile - data byte count mismatch"));
         }
 
         /// <summary>Opens the LIN slave profile from the Basic page's LIN tab, in LIN mode.</summary>
         private static LINSProfile open_lin_profile()
         {
-            set_mode(Communication.COMM_MODE.LIN);
+            Assert.True(App.SetMode(Communication.COMM_MODE.LIN));
             App.Click("toolStripButton_Basic");
             App.Do(() => ctl<Button>(Application.OpenForms.OfType<Basic>().First(), "button_LIN_Slave_Profile_Generator").PerformClick());
             Assert.True(App.WaitFor(() => Application.OpenForms.OfType<LINSProfile>().Any()));
@@ -293,10 +240,10 @@ namespace Communicator.Tests
                 define_row(profile, 0, 0x21, true, 2, "ABCD");
                 ctl<Button>(profile, "button_Create_Profile").PerformClick();
             });
-            Assert.True(trans_shows("PKSA configured for LIN slave profile"));
+            Assert.True(App.TransShows("PKSA configured for LIN slave profile"));
 
             transmit(0x21);
-            Assert.True(trans_shows("OnAnswer Triggered ->\nID: 21\nData: [AB][CD]"));
+            Assert.True(App.TransShows("OnAnswer Triggered ->\nID: 21\nData: [AB][CD]"));
             transmit(0x21, "11", "22");
             Assert.True(App.WaitFor(() => ctl<MaskedTextBox>(profile, "maskedTextBox_Data_0").Text == "11 22"));
 
@@ -304,7 +251,7 @@ namespace Communicator.Tests
             App.Do(() => profile.Close());
             transmit(0x21, "33");
             transmit(0x21, "44");
-            Assert.True(trans_shows("Data: [44]"));
+            Assert.True(App.TransShows("Data: [44]"));
         }
 
         [Fact]
@@ -325,11 +272,11 @@ namespace Communicator.Tests
             string saved = App.Get(rows);
             Assert.Contains("|True,True,60,Enhanced,False,8,01 02 03 04 05 06 07 08|", saved);
 
-            file_dialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Save").PerformClick(), "round.lpf");
+            App.FileDialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Save").PerformClick(), "round.lpf");
             Assert.EndsWith("round", App.Get(() => profile.Text));
             App.Do(() => ctl<ToolStripItem>(profile, "toolStripButton_Clear").PerformClick());
             Assert.NotEqual(saved, App.Get(rows));
-            file_dialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Open").PerformClick(), "round.lpf");
+            App.FileDialog(() => ctl<ToolStripItem>(profile, "toolStripMenuItem_Open").PerformClick(), "round.lpf");
             Assert.Equal(saved, App.Get(rows));
         }
     }

@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,15 +16,6 @@ namespace Communicator.Tests
         // Writes 16 and 17 of the slave at A0 and reads them back.
         private const string READ2 = "Read2 I2C 80 87 02 A0 10 82 87 01 A1 88 02 81";
 
-        private static readonly Dictionary<Communication.COMM_MODE, string> m_mode_items = new Dictionary<Communication.COMM_MODE, string>
-        {
-            { Communication.COMM_MODE.I2C_M, "toolStripMenuItemI2C" }, { Communication.COMM_MODE.I2C_S, "toolStripMenuItemI2CSlave" },
-            { Communication.COMM_MODE.SPI_M, "toolStripMenuItemSPI" }, { Communication.COMM_MODE.SPI_S, "toolStripMenuItemSPI" },
-            { Communication.COMM_MODE.USART_A, "toolStripMenuItemUSAAsync" }, { Communication.COMM_MODE.USART_SM, "toolStripMenuItemUSASM" },
-            { Communication.COMM_MODE.LIN, "toolStripMenuItemLIN" }, { Communication.COMM_MODE.MWIRE, "toolStripMenuItem_Microwire" },
-            { Communication.COMM_MODE.IDLE, "idleToolStripMenuItem" }
-        };
-
         private readonly Communication.COMM_MODE m_mode;
         private readonly Communication.TRANSACTION_VIEW m_view;
         private readonly int m_timeout;
@@ -36,7 +25,7 @@ namespace Communicator.Tests
             m_mode = App.Get(() => Communication.g_comm_params.comm_mode);
             m_view = App.Get(() => Communication.g_comm_params.preferences.transaction_view);
             m_timeout = App.Get(() => Communication.g_comm_params.preferences.script_timeout);
-            set_mode(Communication.COMM_MODE.I2C_M);
+            App.SetMode(Communication.COMM_MODE.I2C_M);
             File.WriteAllText("CommScripts.txt", READ2 + "\nPoke I2C 80 87 03 A0 20 C3 81\n");
         }
 
@@ -52,7 +41,7 @@ namespace Communicator.Tests
                 Communication.g_comm_params.preferences.script_timeout = m_timeout;
                 PICkitS.Basic.Set_Script_Timeout(m_timeout);
             });
-            set_mode(m_mode);
+            App.SetMode(m_mode);
         }
 
         [Fact]
@@ -98,8 +87,8 @@ namespace Communicator.Tests
 
             Assert.Equal("Poke", App.Get(() => button.Text));
             // The reader's line for the byte written, not the announced script.
-            Assert.True(trans_shows("[tx]C3"), App.TransText());
-            set_mode(Communication.COMM_MODE.SPI_M);
+            Assert.True(App.TransShows("[tx]C3"), App.TransText());
+            App.SetMode(Communication.COMM_MODE.SPI_M);
             Assert.Equal("", App.Get(() => button.Text));
             Assert.Empty(App.Get(() => App.Field<ListBox>(execute, "listBox_Scripts").Items));
         }
@@ -131,7 +120,7 @@ namespace Communicator.Tests
                 App.Field<Button>(udt, "button_Run_0").PerformClick();
             });
 
-            Assert.True(trans_shows("Error I100 - waiting on data."), App.TransText());
+            Assert.True(App.TransShows("Error I100 - waiting on data."), App.TransText());
             Assert.Equal("", App.Get(() => App.Field<TextBox>(udt, "textBox_Value_0").Text));
         }
 
@@ -141,7 +130,7 @@ namespace Communicator.Tests
             UDT udt = open_template();
             set_row(udt, 0, "Read2", "1.0", "0.0");
             set_row(udt, 2, "Read2", "2.0", "0.0");
-            file_dialog(() => App.Field<CheckBox>(udt, "checkBox_output_to_text").Checked = true, "values.txt");
+            App.FileDialog(() => App.Field<CheckBox>(udt, "checkBox_output_to_text").Checked = true, "values.txt");
             App.Do(() =>
             {
                 App.Field<NumericUpDown>(udt, "numericUpDown_Iterations").Value = 3;
@@ -172,10 +161,10 @@ namespace Communicator.Tests
             });
             string saved = rows(udt);
 
-            file_dialog(() => App.Field<ToolStripItem>(udt, "toolStripMenuItem_Save").PerformClick(), "round.udp");
+            App.FileDialog(() => App.Field<ToolStripItem>(udt, "toolStripMenuItem_Save").PerformClick(), "round.udp");
             App.Do(() => App.Field<ToolStripItem>(udt, "toolStripButton_Clear").PerformClick());
             Assert.NotEqual(saved, rows(udt));
-            file_dialog(() => App.Field<ToolStripItem>(udt, "toolStripMenuItem_Open").PerformClick(), "round.udp");
+            App.FileDialog(() => App.Field<ToolStripItem>(udt, "toolStripMenuItem_Open").PerformClick(), "round.udp");
 
             Assert.Equal(saved, rows(udt));
         }
@@ -186,7 +175,7 @@ namespace Communicator.Tests
             File.WriteAllText("old.udp", "Temp Read2 YES 1 2 MSB 0.5 1.0 C HEX UNSIGNED 0\n");
             UDT udt = open_template();
 
-            file_dialog(() => App.Field<ToolStripItem>(udt, "toolStripMenuItem_Open").PerformClick(), "old.udp");
+            App.FileDialog(() => App.Field<ToolStripItem>(udt, "toolStripMenuItem_Open").PerformClick(), "old.udp");
 
             Assert.StartsWith("True Read2 True Temp 2 1 True 0.5 1.0 False Hex 0", rows(udt));
         }
@@ -216,15 +205,6 @@ namespace Communicator.Tests
 
             App.Do(() => App.Field<ToolStripItem>(udt, "closeToolStripMenuItem").PerformClick());
             Assert.NotSame(udt, open_template());
-        }
-
-        private static void set_mode(Communication.COMM_MODE p_mode)
-        {
-            if (App.Get(() => Communication.g_comm_params.comm_mode) != p_mode)
-            {
-                App.Click(m_mode_items[p_mode]);
-                App.WaitFor(() => Communication.g_comm_params.comm_mode == p_mode);
-            }
         }
 
         // User Defined Templates > Display Template, with a reply timeout long enough for a run.
@@ -261,38 +241,6 @@ namespace Communicator.Tests
                 Control control = App.Field<Control>(p_udt, f + i);
                 return control is CheckBox ? ((CheckBox)control).Checked.ToString() : control.Text;
             })))));
-        }
-
-        private static bool trans_shows(string p_text)
-        {
-            for (int i = 0; i < 100 && !App.TransText().Contains(p_text); i++)
-            {
-                Thread.Sleep(50);
-            }
-            return App.TransText().Contains(p_text);
-        }
-
-        /// <summary>
-        /// Runs p_action on the UI thread and answers the file dialog it opens with p_file (a name
-        /// in the working folder), as a user types it and presses Save or Open.
-        /// </summary>
-        private static void file_dialog(Action p_action, string p_file)
-        {
-            IAsyncResult done = App.Main.BeginInvoke(p_action);
-            while (!done.AsyncWaitHandle.WaitOne(100))
-            {
-                App.Main.Invoke(new Action(() =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                    if (dialog != null)
-                    {
-                        object owner = App.Field<object>(dialog, "owner");
-                        App.Field<ComboBox>(owner, "fileNameComboBox").Text = p_file;
-                        App.Field<Button>(owner, "openSaveButton").PerformClick();
-                    }
-                }));
-            }
-            App.Main.EndInvoke(done);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -15,28 +14,8 @@ namespace Communicator.Tests
     [Collection("app")]
     public class WindowsTests
     {
-        private static readonly Dictionary<Communication.COMM_MODE, string> MODE_ITEMS = new Dictionary<Communication.COMM_MODE, string>
-        {
-            { Communication.COMM_MODE.IDLE, "idleToolStripMenuItem" }, { Communication.COMM_MODE.I2C_M, "toolStripMenuItemI2C" },
-            { Communication.COMM_MODE.I2C_S, "toolStripMenuItemI2CSlave" }, { Communication.COMM_MODE.SPI_M, "toolStripMenuItemSPI" },
-            { Communication.COMM_MODE.MWIRE, "toolStripMenuItem_Microwire" }, { Communication.COMM_MODE.USART_A, "toolStripMenuItemUSAAsync" },
-            { Communication.COMM_MODE.USART_SM, "toolStripMenuItemUSASM" }, { Communication.COMM_MODE.LIN, "toolStripMenuItemLIN" },
-        };
-
         public WindowsTests(App app)
         {
-        }
-
-        /// <summary>
-        /// Clicks the mode menu item of p_mode when the mode has changed since. A click on the
-        /// item of the current mode would only clear its check mark (CheckOnClick).
-        /// </summary>
-        private static void restore_mode(Communication.COMM_MODE p_mode)
-        {
-            if (Communication.g_comm_params.comm_mode != p_mode)
-            {
-                App.Click(MODE_ITEMS[p_mode]);
-            }
         }
 
         private static bool communication_menu_enabled()
@@ -58,7 +37,7 @@ namespace Communicator.Tests
             Assert.True(App.WaitFor(communication_menu_enabled));
             Assert.False(Communication.g_comm_params.open_windows.demo);
             Assert.False(Communication.g_comm_params.in_demo_page);
-            restore_mode(mode);
+            App.SetMode(mode);
         }
 
         [Fact]
@@ -75,7 +54,7 @@ namespace Communicator.Tests
 
             App.Do(() => connections.Close());
             Assert.False(Communication.g_comm_params.open_windows.connections);
-            restore_mode(mode);
+            App.SetMode(mode);
         }
 
         [Fact]
@@ -105,17 +84,14 @@ namespace Communicator.Tests
 
             App.Do(() => profile.Close());
             Assert.Null(App.Child<I2CSArray>());
-            restore_mode(mode);
+            App.SetMode(mode);
         }
 
         [Fact]
         public void Template_row_value_reaches_its_graph()
         {
             Communication.COMM_MODE mode = Communication.g_comm_params.comm_mode;
-            if (mode != Communication.COMM_MODE.I2C_M)
-            {
-                App.Click(MODE_ITEMS[Communication.COMM_MODE.I2C_M]);
-            }
+            App.SetMode(Communication.COMM_MODE.I2C_M);
             string scripts = Path.Combine(App.Folder, "CommScripts.txt");
             string old_scripts = File.Exists(scripts) ? File.ReadAllText(scripts) : null;
             // Writes 16 and 17 of the slave at A0 and reads them back.
@@ -154,7 +130,7 @@ namespace Communicator.Tests
             {
                 File.Delete(scripts);
             }
-            restore_mode(mode);
+            App.SetMode(mode);
         }
     }
 }
