@@ -283,13 +283,17 @@ namespace Communicator
                 }
 
                 // Shown in decimal when the MasterID box is checked, and as two hex digits
-                // otherwise.
-                if (radioButton_LIN_None.Checked || (count == 0))
-                    textBox_LIN_Checksum.Text = "";
-                else if (checkBox_LIN_MasterID.Checked)
-                    textBox_LIN_Checksum.Text = ((int)running_checksum).ToString();
-                else
-                    textBox_LIN_Checksum.Text = String.Format("{0:X2}", running_checksum);
+                // otherwise. The box is set on the form's thread: Mono's text box paint fails
+                // when its text changes from this one.
+                Invoke((MethodInvoker)delegate
+                {
+                    if (radioButton_LIN_None.Checked || (count == 0))
+                        textBox_LIN_Checksum.Text = "";
+                    else if (checkBox_LIN_MasterID.Checked)
+                        textBox_LIN_Checksum.Text = ((int)running_checksum).ToString();
+                    else
+                        textBox_LIN_Checksum.Text = String.Format("{0:X2}", running_checksum);
+                });
 
                 // This string is only for the log. Transmit takes the ID and bytes separately and
                 // does not receive the [BK][SY] markers.

@@ -200,15 +200,25 @@ namespace Communicator
   
     private void display_has_timed_out(Object state)
     {
-      // If the counter is a multiple of m_frame_frequency, the batch was just flushed, so only a
-      // partly filled batch is written out here.
-      if (m_line_number % m_frame_frequency != 0)
+      // The timer fires on a pool thread: the flush runs on the window's thread, under the lock
+      // the insert uses, so the two never write the box at once.
+      if (this.InvokeRequired)
       {
-        m_RT_middle_B_Temp.SelectAll();
-        richTextBox_Trans.SelectedRtf = m_RT_middle_B_Temp.SelectedRtf;
-        SendMessage(richTextBox_Trans.Handle, WM_VSCROLL, (IntPtr)SB_BOTTOM, IntPtr.Zero);
-        // Stops the timer so it stays idle until the next frame restarts it.
-        m_FrameStartTimer.Change(Timeout.Infinite, Timeout.Infinite);
+        this.BeginInvoke(new TimerCallback(display_has_timed_out), new object[] { state });
+        return;
+      }
+      lock (priv_RichTextBox_lock_1)
+      {
+        // If the counter is a multiple of m_frame_frequency, the batch was just flushed, so only a
+        // partly filled batch is written out here.
+        if (m_line_number % m_frame_frequency != 0)
+        {
+          m_RT_middle_B_Temp.SelectAll();
+          richTextBox_Trans.SelectedRtf = m_RT_middle_B_Temp.SelectedRtf;
+          SendMessage(richTextBox_Trans.Handle, WM_VSCROLL, (IntPtr)SB_BOTTOM, IntPtr.Zero);
+          // Stops the timer so it stays idle until the next frame restarts it.
+          m_FrameStartTimer.Change(Timeout.Infinite, Timeout.Infinite);
+        }
       }
     }
     /// <summary>
@@ -317,10 +327,10 @@ namespace Communicator
            while (file.Peek() >= 0)
            {
              line = file.ReadLine();
-             string[] split_strings = line.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
+             string[] split_strings = line.TrimEnd(delimiters).Split(delimiters);
              // A row with exactly seven fields is reformatted into the display columns. Any other
-             // line is copied as it is. RemoveEmptyEntries means repeated commas do not produce
-             // empty fields.
+             // line is copied as it is. Only the trailing comma of each saved row is dropped, so a
+             // frame without data keeps its empty Data field.
              if ((split_strings.Length == 7))
              {
                String Formatted_Info = String.Format("{0, 6}{1,10}  {2,-11}{3, 4}  {4, -38}{5, 6}  {6}\n",
@@ -416,7 +426,13 @@ namespace Communicator
               {
                 line = "";
                 for (int j = 0; j < split_strings.Length; j++)
+                {
+                  // Shown data always starts with '['; a frame without data has its baud here, so
+                  // its empty Data field is written first and the columns stay in place.
+                  if (j == 4 && !split_strings[j].StartsWith("["))
+                    line = line + ",";
                   line = line + split_strings[j] + ",";
+                }
                 file.WriteLine(line);
               }
             }

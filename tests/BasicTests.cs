@@ -264,6 +264,34 @@ namespace Communicator.Tests
             Assert.Equal("", App.Get(() => rows.Text));
             App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Open2").PerformClick(), "frames.csv");
             Assert.Contains("OnReceive    20  [F0][20][CE]", App.Get(() => rows.Text));
+
+            // A frame without data keeps its empty Data field, so it opens back as it was shown.
+            App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
+            click("button_LIN_Clear");
+            type("textBox_LIN_MasterID", "21");
+            click("button_LIN_Transmit");
+            Assert.True(App.WaitFor(() => rows.Text.Contains("OnReceive    21")));
+            string shown = App.Get(() => rows.Text);
+            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Save2").PerformClick(), "empty.csv");
+            Assert.Matches(@"^1,[0-9.]+,OnReceive,21,,\d+,None,$", File.ReadAllLines(Path.Combine(App.Folder, "empty.csv")).Single());
+            App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
+            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Open2").PerformClick(), "empty.csv");
+            Assert.Equal(shown.TrimEnd(), App.Get(() => rows.Text).TrimEnd());
+
+            // A burst reaches the window whole: every frame once, in order, after the last flush.
+            App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
+            type("textBox_LIN_MasterID", "3E");
+            type("textBox_LIN_Data_0", "01");
+            App.Do(() =>
+            {
+                field<NumericUpDown>("numericUpDown_LIN_Repeat").Value = 25;
+                field<CheckBox>("checkBox_LIN_Increment").Checked = true;
+            });
+            click("button_LIN_Transmit");
+            Assert.True(App.WaitFor(() => rows.Text.Contains("OnReceive    56"), 20000));
+            Thread.Sleep(500);
+            string[] numbers = App.Get(() => rows.Lines.Where(l => l != "").Select(l => l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0]).ToArray());
+            Assert.Equal(Enumerable.Range(1, 25).Select(n => n.ToString()), numbers);
             App.Do(() => frames.Close());
             Assert.False(Communication.g_comm_params.open_windows.lindisplay);
         }
