@@ -111,8 +111,7 @@ namespace Communicator
             public bool smooth_windows = false;
             // In ms; the template window shows it in a 0..10000 box whose own default is 1000.
             public int script_timeout = 1000;
-            // Nothing in the program turns the start-up window off again, so it is off unless
-            // the file says otherwise.
+            // Set by the Configuration Wizard's start-up box; off unless the file says otherwise.
             public bool show_startup_window = false;
             // Control block bytes 0..23 as "XX " tokens; all zero is the analyzer's power-on
             // block, Idle mode.

@@ -158,7 +158,7 @@ namespace Communicator
             USBWrite.Tell_Host_PKSA_Needs_Reset += new USBWrite.GUINotifierLockUp(this.USBWrite_Tell_Host_PKSA_Needs_Reset);
             if (Communication.g_comm_params.preferences.show_startup_window)
             {
-                m_introwizard = new IntroWizard();
+                m_introwizard = new IntroWizard(toolStripMenuItemMode);
                 m_introwizard.Show();
                 m_introwizard.TopMost = true;
             }
@@ -1039,7 +1039,7 @@ namespace Communicator
                 // The wizard is never made an MDI child. TopMost keeps it above the main form.
                 Communication.g_comm_params.open_windows.wizard = true;
 
-                m_introwizard = new IntroWizard();
+                m_introwizard = new IntroWizard(toolStripMenuItemMode);
                 m_introwizard.Show();
 
                 m_introwizard.TopMost = true;

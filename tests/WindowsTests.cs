@@ -8,8 +8,8 @@ using Xunit;
 namespace Communicator.Tests
 {
     /// <summary>
-    /// The smaller windows, each opened the way Form1 opens it: Demo, Connections, the I2C slave
-    /// profile's large-register grid and a template row's graph.
+    /// The smaller windows, each opened the way Form1 opens it: Demo, the Configuration Wizard,
+    /// Connections, the I2C slave profile's large-register grid and a template row's graph.
     /// </summary>
     [Collection("app")]
     public class WindowsTests
@@ -37,6 +37,33 @@ namespace Communicator.Tests
             Assert.True(App.WaitFor(communication_menu_enabled));
             Assert.False(Communication.g_comm_params.open_windows.demo);
             Assert.False(Communication.g_comm_params.in_demo_page);
+            App.SetMode(mode);
+        }
+
+        [Fact]
+        public void Wizard_finish_changes_the_mode_as_its_menu_item_and_saves_the_start_up_choice()
+        {
+            Communication.COMM_MODE mode = Communication.g_comm_params.comm_mode;
+            App.SetMode(Communication.COMM_MODE.I2C_M);
+            App.Click("toolStripMenuItemWizard");
+            IntroWizard wizard = App.Child<IntroWizard>();
+            ListBox modes = App.Field<ListBox>(wizard, "listBox_Mode");
+            Assert.Equal("I2C Master", App.Get(() => modes.SelectedItem));
+            App.Do(() =>
+            {
+                modes.SelectedItem = "SPI Master";
+                App.Field<CheckBox>(wizard, "checkBox_Startup").Checked = true;
+                App.Field<Button>(wizard, "button_Finish").PerformClick();
+            });
+
+            byte[] status = new byte[65];
+            Assert.True(PICkitS.Basic.Get_Status_Packet(ref status));
+            Assert.Equal((byte)Communication.COMM_MODE.SPI_M, status[38]);
+            Assert.True(App.Get(() => App.Field<ToolStripMenuItem>(App.Main, "toolStripMenuItemSPI").Checked
+                                      && !App.Field<ToolStripMenuItem>(App.Main, "toolStripMenuItemI2C").Checked));
+            Assert.Contains("show_startup_window=True", File.ReadAllLines(Communication.PREFERENCE_FILE));
+            Assert.True(App.Get(() => wizard.IsDisposed));
+            Communication.g_comm_params.preferences.show_startup_window = false;
             App.SetMode(mode);
         }
 
