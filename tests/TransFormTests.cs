@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -124,6 +125,22 @@ namespace Communicator.Tests
             // The user's choice in the window is what the reader reads.
             App.Do(() => ascii.Checked = false);
             Assert.Equal(Communication.USART_MODE.HEX, Communication.g_comm_params.usart_mode);
+
+            // A USART script's looped-back bytes show as hex, then as text with the ASCII view.
+            File.WriteAllText("CommScripts.txt", "Hi USART 94 02 48 69\n");
+            App.Click("scriptExecuteToolStripMenuItem");
+            Transactions execute = App.Child<Transactions>();
+            Button button = App.Get(() => App.Field<Button[]>(execute, "m_buttons")[0]);
+            App.Do(() =>
+            {
+                App.Field<ListBox>(execute, "listBox_Scripts").SelectedItem = "Hi";
+                button.PerformClick();
+                button.PerformClick();
+            });
+            Assert.True(App.TransShows("[tx]48[rx]48[DB][48][tx]69[rx]69[DB][69]"));
+            App.Do(() => { ascii.Checked = true; button.PerformClick(); });
+            Assert.True(App.TransShows("[tx]48[rx]48H[tx]69[rx]69i"));
+            App.Do(() => { ascii.Checked = false; execute.Close(); });
 
             App.Click(old_mode);
         }

@@ -2,8 +2,9 @@
 // Runs a script packet with the bus operations the Basic commands use (Analyzer.cs). Each command
 // is the event tag of what it does on the bus: I2C start, stop and restart alone; a write (I2C,
 // SPI or USART byte sent) followed by its byte count and the bytes; a read (I2C or SPI byte
-// received) followed by its byte count. Every byte read also comes back as a common data byte,
-// which is how the program collects a script's answer.
+// received) followed by its byte count. Every byte read, and every USART byte the loopback
+// receives, also comes back as a common data byte, which is how the program collects a script's
+// answer.
 using System.Collections.Generic;
 
 namespace PICkitS
@@ -84,7 +85,9 @@ namespace PICkitS
                             }
                             else
                             {
+                                // The byte the loopback receives is a data byte too, as a read's.
                                 Analyzer.usart_send_byte(p_events, value);
+                                Analyzer.data_byte(p_events, value);
                             }
                         }
                         i += 2 + count;
