@@ -268,12 +268,12 @@ namespace Communicator.Tests
             // A frame without data keeps its empty Data field, so it opens back as it was shown.
             App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
             click("button_LIN_Clear");
-            type("textBox_LIN_MasterID", "21");
+            type("textBox_LIN_MasterID", "15");
             click("button_LIN_Transmit");
-            Assert.True(App.WaitFor(() => rows.Text.Contains("OnReceive    21")));
+            Assert.True(App.WaitFor(() => rows.Text.Contains("OnReceive    15")));
             string shown = App.Get(() => rows.Text);
             App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Save2").PerformClick(), "empty.csv");
-            Assert.Matches(@"^1,[0-9.]+,OnReceive,21,,\d+,None,$", File.ReadAllLines(Path.Combine(App.Folder, "empty.csv")).Single());
+            Assert.Matches(@"^1,[0-9.]+,OnReceive,15,,\d+,None,$", string.Join("|", File.ReadAllLines(Path.Combine(App.Folder, "empty.csv"))));
             App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
             App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Open2").PerformClick(), "empty.csv");
             Assert.Equal(shown.TrimEnd(), App.Get(() => rows.Text).TrimEnd());
