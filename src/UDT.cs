@@ -1092,8 +1092,10 @@ namespace Communicator
                         }
 
                         // The first failing row ends the whole batch, and the rows after it in the
-                        // same pass are not run.
-                        if (send_parameter_button_script(i) == false)
+                        // same pass are not run. Each row runs on the form's thread, as its own Run
+                        // button runs it: under Mono, pumping messages or setting the boxes from
+                        // this thread hangs or breaks their painting.
+                        if ((bool)Invoke(new Func<int, bool>(send_parameter_button_script), i) == false)
                         {
                             function_error = false;
                             break;
