@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -104,14 +103,7 @@ namespace Communicator.Tests
         [Fact]
         public void Mode_change_and_hex_ascii_toggle_reach_the_window()
         {
-            Dictionary<Communication.COMM_MODE, string> mode_items = new Dictionary<Communication.COMM_MODE, string>
-            {
-                { Communication.COMM_MODE.I2C_M, "toolStripMenuItemI2C" }, { Communication.COMM_MODE.SPI_M, "toolStripMenuItemSPI" },
-                { Communication.COMM_MODE.USART_A, "toolStripMenuItemUSAAsync" }, { Communication.COMM_MODE.USART_SM, "toolStripMenuItemUSASM" },
-                { Communication.COMM_MODE.I2C_S, "toolStripMenuItemI2CSlave" }, { Communication.COMM_MODE.LIN, "toolStripMenuItemLIN" },
-                { Communication.COMM_MODE.MWIRE, "toolStripMenuItem_Microwire" }, { Communication.COMM_MODE.IDLE, "idleToolStripMenuItem" }
-            };
-            string old_mode = mode_items[Communication.g_comm_params.comm_mode];
+            Communication.COMM_MODE old_mode = Communication.g_comm_params.comm_mode;
             CheckBox ascii = App.Field<CheckBox>(App.Child<Trans_Form>(), "checkBox_ASCII_View");
 
             App.Click("toolStripMenuItemI2C");
@@ -142,7 +134,7 @@ namespace Communicator.Tests
             Assert.True(App.TransShows("[tx]48[rx]48H[tx]69[rx]69i"));
             App.Do(() => { ascii.Checked = false; execute.Close(); });
 
-            App.Click(old_mode);
+            App.SetMode(old_mode);
         }
 
         [Fact]
