@@ -233,6 +233,10 @@ namespace Communicator.Tests
             App.Do(() => field<RadioButton>("radioButton_LIN_LIN").Checked = true);
             LINDisplay frames = App.Child<LINDisplay>();
             Assert.NotNull(frames);
+            // The window's own File items and Clear button, as the user picks them; a file dialog
+            // they open is answered with p_file.
+            Action<string> press = p_item => App.Do(() => App.Field<ToolStripItem>(frames, p_item).PerformClick());
+            Action<string, string> press_with_file = (p_item, p_file) => App.FileDialog(() => App.Field<ToolStripItem>(frames, p_item).PerformClick(), p_file);
 
             // Two frames, the second with the next ID; the enhanced checksum covers the ID.
             type("textBox_LIN_MasterID", "20");
@@ -252,34 +256,34 @@ namespace Communicator.Tests
             Assert.Equal(Color.LawnGreen, App.Get(() => field<PictureBox>("pictureBox_LIN_Status").BackColor));
 
             // A name ending in "t" saves the text as shown, any other name as CSV.
-            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Save2").PerformClick(), "frames.txt");
+            press_with_file("toolStripMenuItem_Save2", "frames.txt");
             Assert.Contains("OnReceive    21  [F0][20][CD]", File.ReadAllText(Path.Combine(App.Folder, "frames.txt")));
-            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Save2").PerformClick(), "frames.csv");
+            press_with_file("toolStripMenuItem_Save2", "frames.csv");
             string[] lines = File.ReadAllLines(Path.Combine(App.Folder, "frames.csv"));
             Assert.Equal(2, lines.Length);
             Assert.Matches(@"^1,[0-9.]+,OnReceive,20,\[F0\]\[20\]\[CE\],\d+,None,$", lines[0]);
             Assert.StartsWith("2,", lines[1]);
 
-            App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
+            press("toolStripButton1");
             Assert.Equal("", App.Get(() => rows.Text));
-            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Open2").PerformClick(), "frames.csv");
+            press_with_file("toolStripMenuItem_Open2", "frames.csv");
             Assert.Contains("OnReceive    20  [F0][20][CE]", App.Get(() => rows.Text));
 
             // A frame without data keeps its empty Data field, so it opens back as it was shown.
-            App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
+            press("toolStripButton1");
             click("button_LIN_Clear");
             type("textBox_LIN_MasterID", "15");
             click("button_LIN_Transmit");
             Assert.True(App.WaitFor(() => rows.Text.Contains("OnReceive    15")));
             string shown = App.Get(() => rows.Text);
-            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Save2").PerformClick(), "empty.csv");
+            press_with_file("toolStripMenuItem_Save2", "empty.csv");
             Assert.Matches(@"^1,[0-9.]+,OnReceive,15,,\d+,None,$", string.Join("|", File.ReadAllLines(Path.Combine(App.Folder, "empty.csv"))));
-            App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
-            App.FileDialog(() => App.Field<ToolStripMenuItem>(frames, "toolStripMenuItem_Open2").PerformClick(), "empty.csv");
+            press("toolStripButton1");
+            press_with_file("toolStripMenuItem_Open2", "empty.csv");
             Assert.Equal(shown.TrimEnd(), App.Get(() => rows.Text).TrimEnd());
 
             // A burst reaches the window whole: every frame once, in order, after the last flush.
-            App.Do(() => App.Field<ToolStripButton>(frames, "toolStripButton1").PerformClick());
+            press("toolStripButton1");
             type("textBox_LIN_MasterID", "3E");
             type("textBox_LIN_Data_0", "01");
             App.Do(() =>
@@ -289,6 +293,7 @@ namespace Communicator.Tests
             });
             click("button_LIN_Transmit");
             Assert.True(App.WaitFor(() => rows.Text.Contains("OnReceive    56"), 20000));
+            // Time for a second flush of the same rows, were there one.
             Thread.Sleep(500);
             string[] numbers = App.Get(() => rows.Lines.Where(l => l != "").Select(l => l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0]).ToArray());
             Assert.Equal(Enumerable.Range(1, 25).Select(n => n.ToString()), numbers);
