@@ -23,6 +23,7 @@ namespace Communicator
     private     RichTextBox m_RT_middle_B_Temp = new RichTextBox();
 
     private  volatile bool                m_need_to_scroll_to_bottom_next_time = false;
+    private  bool                         m_window_closed = false;
     internal static   System.Threading.Timer      m_FrameStartTimer;
     public static     thread_add_lindisplay_item  m_thread_add_lindisplay_item;
     private static int FRAME_TIMEOUT = 100;
@@ -201,14 +202,19 @@ namespace Communicator
     private void display_has_timed_out(Object state)
     {
       // The timer fires on a pool thread: the flush runs on the window's thread, under the lock
-      // the insert uses, so the two never write the box at once.
-      if (this.InvokeRequired)
-      {
-        this.BeginInvoke(new TimerCallback(display_has_timed_out), new object[] { state });
-        return;
-      }
+      // the insert uses, so the two never write the box at once. The close takes the same lock,
+      // so a flush that was already due as the window closed does nothing.
       lock (priv_RichTextBox_lock_1)
       {
+        if (m_window_closed)
+        {
+          return;
+        }
+        if (this.InvokeRequired)
+        {
+          this.BeginInvoke(new TimerCallback(display_has_timed_out), new object[] { state });
+          return;
+        }
         // If the counter is a multiple of m_frame_frequency, the batch was just flushed, so only a
         // partly filled batch is written out here.
         if (m_line_number % m_frame_frequency != 0)
@@ -237,6 +243,12 @@ namespace Communicator
     {
       // Clears the open-window flag so the display can be opened again.
       Communication.g_comm_params.open_windows.lindisplay = false;
+      // The flush timer stops with the window; rows not yet flushed are dropped.
+      lock (priv_RichTextBox_lock_1)
+      {
+        m_window_closed = true;
+        m_FrameStartTimer.Change(Timeout.Infinite, Timeout.Infinite);
+      }
     }
 
     private void insert_listview_item(String p_time, String p_id, String p_frametype, String p_data, String p_baud, String p_error)

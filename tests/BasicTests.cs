@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -297,8 +298,29 @@ namespace Communicator.Tests
             Thread.Sleep(500);
             string[] numbers = App.Get(() => rows.Lines.Where(l => l != "").Select(l => l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0]).ToArray());
             Assert.Equal(Enumerable.Range(1, 25).Select(n => n.ToString()), numbers);
-            App.Do(() => frames.Close());
+
+            // Closed right after three frames, before the flush due 100 ms after the last one, the
+            // window flushes nothing, and the next frames still go out.
+            press("toolStripButton1");
+            type("textBox_LIN_MasterID", "10");
+            type("textBox_LIN_Data_0", "55");
+            App.Do(() =>
+            {
+                field<NumericUpDown>("numericUpDown_LIN_Repeat").Value = 3;
+                field<CheckBox>("checkBox_LIN_Increment").Checked = false;
+            });
+            click("button_LIN_Transmit");
+            Assert.True(trans_shows("Sent LIN Transmit Cmd:\n[BK][SY][10][55]", 3));
+            press("toolStripMenuItem_Close2");
             Assert.False(Communication.g_comm_params.open_windows.lindisplay);
+            Thread.Sleep(500);
+            // An exception on a pool thread ends the program, but the test host runs on past it, so
+            // the flush is also run here as its timer runs it, and must not throw.
+            MethodInfo flush = typeof(LINDisplay).GetMethod("display_has_timed_out", BindingFlags.Instance | BindingFlags.NonPublic);
+            Task.Run(() => flush.Invoke(frames, new object[] { null })).Wait();
+            type("textBox_LIN_MasterID", "11");
+            click("button_LIN_Transmit");
+            Assert.True(trans_shows("Sent LIN Transmit Cmd:\n[BK][SY][11][55]"));
         }
 
         [Fact]
