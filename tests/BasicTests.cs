@@ -226,7 +226,7 @@ namespace Communicator.Tests
         }
 
         [Fact]
-        public void LIN_frames_reach_the_LIN_window_and_save_and_open_as_CSV()
+        public async Task LIN_frames_reach_the_LIN_window_and_save_and_open_as_CSV()
         {
             open("toolStripMenuItemLIN");
             Assert.Equal("Basic Operations - LIN", App.Get(() => m_basic.Text));
@@ -317,7 +317,7 @@ namespace Communicator.Tests
             // An exception on a pool thread ends the program, but the test host runs on past it, so
             // the flush is also run here as its timer runs it, and must not throw.
             MethodInfo flush = typeof(LINDisplay).GetMethod("display_has_timed_out", BindingFlags.Instance | BindingFlags.NonPublic);
-            Task.Run(() => flush.Invoke(frames, new object[] { null })).Wait();
+            await Task.Run(() => flush.Invoke(frames, new object[] { null }));
             type("textBox_LIN_MasterID", "11");
             click("button_LIN_Transmit");
             Assert.True(trans_shows("Sent LIN Transmit Cmd:\n[BK][SY][11][55]"));
