@@ -238,17 +238,22 @@ namespace Communicator.Tests
             // they open is answered with p_file.
             Action<string> press = p_item => App.Do(() => App.Field<ToolStripItem>(frames, p_item).PerformClick());
             Action<string, string> press_with_file = (p_item, p_file) => App.FileDialog(() => App.Field<ToolStripItem>(frames, p_item).PerformClick(), p_file);
+            // The Transmit box filled as the user fills it, then Transmit.
+            Action<string, string, int, bool> transmit = (p_id, p_data, p_number, p_increment) =>
+            {
+                type("textBox_LIN_MasterID", p_id);
+                type("textBox_LIN_Data_0", p_data);
+                App.Do(() =>
+                {
+                    field<NumericUpDown>("numericUpDown_LIN_Repeat").Value = p_number;
+                    field<CheckBox>("checkBox_LIN_Increment").Checked = p_increment;
+                });
+                click("button_LIN_Transmit");
+            };
 
             // Two frames, the second with the next ID; the enhanced checksum covers the ID.
-            type("textBox_LIN_MasterID", "20");
-            type("textBox_LIN_Data_0", "F0");
             type("textBox_LIN_Data_1", "20");
-            App.Do(() =>
-            {
-                field<NumericUpDown>("numericUpDown_LIN_Repeat").Value = 2;
-                field<CheckBox>("checkBox_LIN_Increment").Checked = true;
-            });
-            click("button_LIN_Transmit");
+            transmit("20", "F0", 2, true);
             Assert.True(trans_shows("Sent LIN Transmit Cmd:\n[BK][SY][20][F0][20][CE]"));
             Assert.True(trans_shows("Sent LIN Transmit Cmd:\n[BK][SY][21][F0][20][CD]"));
             RichTextBox rows = App.Field<RichTextBox>(frames, "richTextBox_Trans");
@@ -285,14 +290,7 @@ namespace Communicator.Tests
 
             // A burst reaches the window whole: every frame once, in order, after the last flush.
             press("toolStripButton1");
-            type("textBox_LIN_MasterID", "3E");
-            type("textBox_LIN_Data_0", "01");
-            App.Do(() =>
-            {
-                field<NumericUpDown>("numericUpDown_LIN_Repeat").Value = 25;
-                field<CheckBox>("checkBox_LIN_Increment").Checked = true;
-            });
-            click("button_LIN_Transmit");
+            transmit("3E", "01", 25, true);
             Assert.True(App.WaitFor(() => rows.Text.Contains("OnReceive    56"), 20000));
             // Time for a second flush of the same rows, were there one.
             Thread.Sleep(500);
@@ -302,14 +300,7 @@ namespace Communicator.Tests
             // Closed right after three frames, before the flush due 100 ms after the last one, the
             // window flushes nothing, and the next frames still go out.
             press("toolStripButton1");
-            type("textBox_LIN_MasterID", "10");
-            type("textBox_LIN_Data_0", "55");
-            App.Do(() =>
-            {
-                field<NumericUpDown>("numericUpDown_LIN_Repeat").Value = 3;
-                field<CheckBox>("checkBox_LIN_Increment").Checked = false;
-            });
-            click("button_LIN_Transmit");
+            transmit("10", "55", 3, false);
             Assert.True(trans_shows("Sent LIN Transmit Cmd:\n[BK][SY][10][55]", 3));
             press("toolStripMenuItem_Close2");
             Assert.False(Communication.g_comm_params.open_windows.lindisplay);
