@@ -905,18 +905,26 @@ namespace Communicator
                     break;
                 // LIN slave
                 case (byte)Communication.Constants.LINEventCodes.LIN_SLAVE_EVENT_PROFILE_ID_DATA:
-                    return_correct_view(Communication.Constants.TAG_LIN_EVENT_SLAVE_PROFILE_ID_DATA, ref p_title_str);
                     // The profile event covers the tag, two header bytes and then n data bytes,
                     // where n is the byte at offset 2. With n = 4 it spans 7 bytes, and bytes 1 to
-                    // 6 are printed. There is no check that those bytes have arrived yet.
-                    for (int i = 1; i < (m_cbuf2_array[m_cb2_array_tag_index + 2] + 3); i++)
+                    // 6 are printed. Until all of them have arrived, the event waits for the next packet.
+                    if (m_cb2_array_index - m_cb2_array_tag_index >= 3 &&
+                        m_cb2_array_index - m_cb2_array_tag_index >= m_cbuf2_array[m_cb2_array_tag_index + 2] + 3)
                     {
-                        p_data_str += String.Format("{0:X2}", m_cbuf2_array[m_cb2_array_tag_index + i]);
-                        p_data_str += " ";
+                        return_correct_view(Communication.Constants.TAG_LIN_EVENT_SLAVE_PROFILE_ID_DATA, ref p_title_str);
+                        for (int i = 1; i < (m_cbuf2_array[m_cb2_array_tag_index + 2] + 3); i++)
+                        {
+                            p_data_str += String.Format("{0:X2}", m_cbuf2_array[m_cb2_array_tag_index + i]);
+                            p_data_str += " ";
+                        }
+                        // Moves past the whole profile event, 3 + n bytes.
+                        m_cb2_array_tag_index += m_cbuf2_array[m_cb2_array_tag_index + 2] + 3;
+                        p_title_str += p_data_str;
                     }
-                    // Moves past the whole profile event, 3 + n bytes.
-                    m_cb2_array_tag_index += m_cbuf2_array[m_cb2_array_tag_index + 2] + 3;
-                    p_title_str += p_data_str;
+                    else
+                    {
+                        m_we_need_next_packet_to_continue = true;
+                    }
                     break;
 
                 case (byte)Communication.Constants.LINEventCodes.LIN_EVENT_BYTE_RX:
@@ -1078,19 +1086,26 @@ namespace Communicator
                     }
                     break;
                 case (byte)Communication.Constants.I2CSEventCodes.I2CS_EVENT_REGISTER_DATA:
-                    return_correct_view(Communication.Constants.TAG_I2CS_EVENT_REG_DATA, ref p_title_str);
-
                     // Register data is the tag, three header bytes and then n bytes, where n is
-                    // the byte at offset 3. With n = 2 it spans 6 bytes. There is no check that
-                    // those bytes have arrived yet.
-                    for (int i = 1; i < (m_cbuf2_array[m_cb2_array_tag_index + 3] + 4); i++)
+                    // the byte at offset 3. With n = 2 it spans 6 bytes. Until all of them have
+                    // arrived, the event waits for the next packet.
+                    if (m_cb2_array_index - m_cb2_array_tag_index >= 4 &&
+                        m_cb2_array_index - m_cb2_array_tag_index >= m_cbuf2_array[m_cb2_array_tag_index + 3] + 4)
                     {
-                        p_data_str += String.Format("{0:X2}", m_cbuf2_array[m_cb2_array_tag_index + i]);
-                        p_data_str += " ";
-                    }
+                        return_correct_view(Communication.Constants.TAG_I2CS_EVENT_REG_DATA, ref p_title_str);
+                        for (int i = 1; i < (m_cbuf2_array[m_cb2_array_tag_index + 3] + 4); i++)
+                        {
+                            p_data_str += String.Format("{0:X2}", m_cbuf2_array[m_cb2_array_tag_index + i]);
+                            p_data_str += " ";
+                        }
 
-                    m_cb2_array_tag_index += m_cbuf2_array[m_cb2_array_tag_index + 3] + 4;
-                    p_title_str += p_data_str;
+                        m_cb2_array_tag_index += m_cbuf2_array[m_cb2_array_tag_index + 3] + 4;
+                        p_title_str += p_data_str;
+                    }
+                    else
+                    {
+                        m_we_need_next_packet_to_continue = true;
+                    }
                     break;
 
                 default:
