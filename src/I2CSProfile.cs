@@ -564,7 +564,7 @@ namespace Communicator
             this.numericUpDown_Byte_Count_0.Hexadecimal = true;
             this.numericUpDown_Byte_Count_0.Location = new System.Drawing.Point(370, 3);
             this.numericUpDown_Byte_Count_0.Maximum = new decimal(new int[] {
-            256,
+            255,
             0,
             0,
             0});
@@ -3081,7 +3081,7 @@ namespace Communicator
         /// <summary>
         /// Writes the profile as text. Lines starting with ';' are comments. Each register line
         /// holds nine fields (active, slave address, name, register address, read, write, block,
-        /// size, large array) followed by the data bytes. Any exception is swallowed.
+        /// size, large array) followed by the data bytes. Any exception is reported.
         /// </summary>
         private void toolStripMenuItem_Save_Click(object sender, System.EventArgs e)
         {
@@ -3163,8 +3163,11 @@ namespace Communicator
                     dialog.Dispose();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                string temp_string = ex.ToString();
+                Trans_Form.m_thread_update_trans_form.Invoke("Error saving I2C Slave Profile.  Exeption handled: ", Color.Red, true, true);
+                Trans_Form.m_thread_update_trans_form.Invoke(temp_string, Color.Red, true, true);
             }
         }
 
@@ -3414,6 +3417,7 @@ namespace Communicator
                                 }
                                 else
                                 {
+                                    int emitted = 0;
                                     string[] fixed_array;
                                     fixed_array = m_small_data[j].Text.Split();
                                     for (int k = 0; k < fixed_array.Length; k++)
@@ -3422,10 +3426,14 @@ namespace Communicator
                                         {
                                             break;
                                         }
-                                        // Small-data slots emit only the non-empty tokens, so the
-                                        // emitted data can be shorter than the size byte written
-                                        // above.
+                                        // Small-data slots emit the non-empty tokens first; the
+                                        // rest up to the size byte written above is padded below.
                                         i2c_Slave_profile_TOC_tables[i2c_Slave_profile_array_size++] = Convert.ToByte(fixed_array[k], 16);
+                                        emitted++;
+                                    }
+                                    for (; emitted < (byte)m_byte_count_num[j].Value; emitted++)
+                                    {
+                                        i2c_Slave_profile_TOC_tables[i2c_Slave_profile_array_size++] = 0x00;
                                     }
                                 }
                             }   // end if address match
