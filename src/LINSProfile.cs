@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 
 namespace Communicator
 {
@@ -239,6 +240,13 @@ namespace Communicator
         {
             string tx = "";
             byte index;
+
+            // Library callbacks may arrive off the UI thread, so the update is re-posted to it.
+            if ( this.InvokeRequired )
+            {
+                BeginInvoke( new MethodInvoker( delegate { update_slavcomms( masterid, data, length, error, baud, time ); } ) );
+                return;
+            }
 
             index = find_index_for_this_slave_id( masterid );
 
@@ -547,7 +555,13 @@ namespace Communicator
                             break;
 
                         // Each group is parsed as base-16, so "1A" becomes 0x1A.
-                        profile[bytes_populated++] = Convert.ToByte( data_parts[j], 16 );
+                        byte data_byte;
+                        if ( !byte.TryParse( data_parts[j], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out data_byte ) )
+                        {
+                            Trans_Form.m_thread_update_trans_form.Invoke("Invalid hex data in LIN slave profile", Color.Red, true, true);
+                            return;
+                        }
+                        profile[bytes_populated++] = data_byte;
                     }
                 }
             }
