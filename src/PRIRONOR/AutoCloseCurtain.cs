@@ -19,7 +19,14 @@ namespace PRIRONOR
 		/// </summary>
 		~AutoCloseCurtain()
 		{
-			m_curtain.Close();
+			try
+			{
+				if (m_curtain.IsHandleCreated && !m_curtain.IsDisposed)
+					m_curtain.BeginInvoke(new System.Action(m_curtain.Close));
+			}
+			catch (System.InvalidOperationException)
+			{
+			}
 		}
 
 	}
