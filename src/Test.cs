@@ -1583,7 +1583,16 @@ this.PerformLayout();
             bool ok = true;
             if (!m_we_are_testing)
             {
-                m_test_thread = new Thread(Test_All_Thread);
+                Thread previous_thread = m_test_thread;
+                m_we_are_testing = true;
+                m_test_thread = new Thread(delegate()
+                {
+                    if (previous_thread != null)
+                    {
+                        previous_thread.Join();
+                    }
+                    Test_All_Thread();
+                });
                 m_test_thread.IsBackground = true;
                 m_test_thread.Start();
             }
@@ -1597,13 +1606,12 @@ this.PerformLayout();
 
         private void Test_All_Thread()
         {
-            // The flag is set here on the new thread, not in Kick_Off_test_Thread. Two quick calls
-            // could both see it as false and start two threads.
-            m_we_are_testing = true;
-            while (m_we_are_testing)
+            // The flag is set in Kick_Off_test_Thread, and each new thread first waits for the
+            // previous one to end. A thread that is no longer m_test_thread leaves its loops.
+            while (m_we_are_testing && m_test_thread == Thread.CurrentThread)
             {
                 Test_All();
-                while (m_we_are_testing == true)
+                while (m_we_are_testing == true && m_test_thread == Thread.CurrentThread)
                 {
                     // The loop waits in 500 ms slices, so that clearing m_we_are_testing ends the
                     // wait within about half a second. When the detach event is signalled, the
@@ -1636,8 +1644,11 @@ this.PerformLayout();
                 return;
             }
 
-            // This waits with no timeout, so the thread only continues once the event is set.
-            Communication.g_comm_params.Test_space_bar_was_pressed.WaitOne();
+            // This waits with no timeout, so while testing the thread only continues once the event is set.
+            if (m_we_are_testing)
+            {
+                Communication.g_comm_params.Test_space_bar_was_pressed.WaitOne();
+            }
             if (m_we_are_testing)
             {
                 m_thread_Update_Test_LED(6, 1);
@@ -1683,7 +1694,10 @@ this.PerformLayout();
             // wait for user to set the PKSD switch and LED states and then push space bar to continue.
             Communication.g_comm_params.Test_space_bar_was_pressed.Reset();
             m_thread_Update_Test_LED(7, 3);
-            Communication.g_comm_params.Test_space_bar_was_pressed.WaitOne();
+            if (m_we_are_testing)
+            {
+                Communication.g_comm_params.Test_space_bar_was_pressed.WaitOne();
+            }
             if (m_we_are_testing)
             {
                 m_thread_Update_Test_LED(7, 1);
@@ -1777,9 +1791,9 @@ this.PerformLayout();
             // ignores the result.
             if ((Communication.g_comm_params.PKS_is_attached) && (m_last_PKS_was_connected == false))
             {
-                // The label is written directly, not through Invoke, even when this runs on the
+                // The label is written through a helper that uses Invoke when this runs on the
                 // test thread.
-                label_PKS_Connected.Text = "PKS Connected";
+                Set_PKS_Connected_Label("PKS Connected");
                 // The firmware version is shown as four hex digits. For example 0x0102 becomes
                 // "0102".
                 string msg = string.Format("{0:X4}", Communication.g_comm_params.PKS_FW_Ver);
@@ -1789,7 +1803,7 @@ this.PerformLayout();
             }
             else
             {
-                label_PKS_Connected.Text = "Waiting on PKS";
+                Set_PKS_Connected_Label("Waiting on PKS");
                 m_thread_change_text_box_text(1, "");
                 while (m_we_are_testing)
                 {
@@ -1801,13 +1815,24 @@ this.PerformLayout();
                         string msg = string.Format("{0:X4}", Communication.g_comm_params.PKS_FW_Ver);
                         m_thread_change_text_box_text(1, msg);
                         m_last_PKS_was_connected = true;
-                        label_PKS_Connected.Text = "PKS Connected";
+                        Set_PKS_Connected_Label("PKS Connected");
                         break;
                     }
                 }
             }
 
             return all_done;
+        }
+
+        private void Set_PKS_Connected_Label(String p_text)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke((MethodInvoker)delegate() { label_PKS_Connected.Text = p_text; });
+                return;
+            }
+
+            label_PKS_Connected.Text = p_text;
         }
 
         private bool Test_VSRC()
