@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using System.IO;
+using System.Globalization;
 
 using Dundas.Gauges.WinControl;
 using PICkitS;
@@ -3426,9 +3427,18 @@ namespace Communicator
                                         {
                                             break;
                                         }
+                                        // The mask takes any letter, so a typed non-hex one ends the
+                                        // load the way a profile that is too large does.
+                                        byte data_byte;
+                                        if (!byte.TryParse(fixed_array[k], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out data_byte))
+                                        {
+                                            Trans_Form.m_thread_update_trans_form.Invoke("Invalid hex data in I2C slave profile", Color.Red, true, true);
+                                            radioButton_PC.Checked = true;
+                                            return;
+                                        }
                                         // Small-data slots emit the non-empty tokens first; the
                                         // rest up to the size byte written above is padded below.
-                                        i2c_Slave_profile_TOC_tables[i2c_Slave_profile_array_size++] = Convert.ToByte(fixed_array[k], 16);
+                                        i2c_Slave_profile_TOC_tables[i2c_Slave_profile_array_size++] = data_byte;
                                         emitted++;
                                     }
                                     for (; emitted < (byte)m_byte_count_num[j].Value; emitted++)
