@@ -129,6 +129,14 @@ namespace Communicator.Tests
 
                 App.Do(() => App.Field<Button>(test, "button_Test_Reset").PerformClick());
                 Assert.True(App.Get(() => lamps(test).All(c => c == Color.DarkOliveGreen) && App.Field<TextBox>(test, "textBox_PKS_Version").Text == ""));
+
+                // The next unit's run waits for the analyzer to come back; unticking AutoTest there
+                // ends the run rather than leaving it waiting for a space bar.
+                g.PKS_was_just_attached.Reset();
+                g.PKS_was_just_detached.Set();
+                Assert.True(App.WaitFor(() => App.Field<Label>(test, "label_PKS_Connected").Text == "Waiting on PKS"));
+                App.Do(() => App.Field<CheckBox>(test, "checkBox_Mode").Checked = false);
+                Assert.True(App.Field<Thread>(typeof(Test), "m_test_thread").Join(5000));
             }
             finally
             {

@@ -98,18 +98,37 @@ namespace Communicator.Tests
             Assert.True(App.TransShows(written, read), App.TransText());
         }
 
+        /// <summary>Decodes the packets on a thread of its own, as the read thread does (the reader class is internal).</summary>
+        private static void decode(params byte[][] p_packets)
+        {
+            MethodInfo decode = typeof(Form1).Assembly.GetType("Communicator.CRead_USB").GetMethod("process_this_packet");
+            Thread reader = new Thread(() => Array.ForEach(p_packets, packet => decode.Invoke(null, new object[] { packet })));
+            reader.Start();
+            Assert.True(reader.Join(5000));
+        }
+
         [Fact]
         public void A_packet_with_an_unknown_group_is_reported_with_its_bytes()
         {
             byte[] packet = new byte[65];
             packet[1] = 0x99;
             packet[2] = 0x42;
-            // On a thread of its own, as the read thread decodes (the reader class is internal).
-            MethodInfo decode = typeof(Form1).Assembly.GetType("Communicator.CRead_USB").GetMethod("process_this_packet");
-            Thread reader = new Thread(() => decode.Invoke(null, new object[] { packet }));
-            reader.Start();
-            Assert.True(reader.Join(5000));
+            decode(packet);
             Assert.True(App.TransShows("Error - packet not formatted correctly", "99 42 00"), App.TransText());
+        }
+
+        [Fact]
+        public void An_event_cut_off_at_the_end_of_a_packet_is_shown_whole_once_the_next_brings_the_rest()
+        {
+            Assert.True(App.SetMode(Communication.COMM_MODE.I2C_S));
+            // CBuf2 groups: register data from slave A0, register 10, two bytes, of which the
+            // second comes in the next packet.
+            byte[] first = new byte[65];
+            new byte[] { 0x06, 5, 0xB1, 0xA0, 0x10, 0x02, 0x12 }.CopyTo(first, 1);
+            byte[] second = new byte[65];
+            new byte[] { 0x06, 1, 0x34 }.CopyTo(second, 1);
+            decode(first, second);
+            Assert.True(App.TransShows(Communication.Constants.TAG_I2CS_EVENT_REG_DATA.abbrev + "A0 10 02 12 34"), App.TransText());
         }
     }
 }

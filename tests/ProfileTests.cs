@@ -148,6 +148,34 @@ namespace Communicator.Tests
             Assert.True(App.TransShows("Error - profile is too large."));
             Assert.True(App.TransShows("Ready for I2C Slave Interactive PC Mode operation."));
             Assert.True(App.Get(() => ctl<RadioButton>(profile, "radioButton_PC").Checked));
+            App.Do(() =>
+            {
+                ctl<NumericUpDown>(profile, "numericUpDown_Byte_Count_0").Value = ctl<NumericUpDown>(profile, "numericUpDown_Byte_Count_0").Maximum;
+                ctl<RadioButton>(profile, "radioButton_PKSA").Checked = true;
+            });
+            Assert.True(App.TransShows("Current profile length is 263."));
+
+            // A letter that is not hex, typed into a slot, is refused the same way.
+            App.Do(() =>
+            {
+                ctl<CheckBox>(profile, "checkBox_Active_0").Checked = false;
+                define_slot(profile, 1, 0xA0, 0x10, false, 2, "5G78");
+                ctl<RadioButton>(profile, "radioButton_PKSA").Checked = true;
+            });
+            Assert.True(App.TransShows("Invalid hex data in I2C slave profile"));
+            Assert.True(App.Get(() => ctl<RadioButton>(profile, "radioButton_PC").Checked));
+
+            // A slot sized beyond its eight-byte box goes out padded to its size, and the slot
+            // after it still answers from the analyzer's RAM.
+            App.Do(() =>
+            {
+                define_slot(profile, 1, 0xA0, 0x20, false, 10, "0102030405060708");
+                define_slot(profile, 2, 0xA0, 0x10, false, 2, "9ABC");
+                ctl<RadioButton>(profile, "radioButton_PKSA").Checked = true;
+                ctl<MaskedTextBox>(profile, "maskedTextBox_Data_2").Text = "0000";
+            });
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8, 0, 0 }, PICkitS.Sim.I2C_Master_Read(0xA0, new byte[] { 0x20 }, 10));
+            Assert.Equal(new byte[] { 0x9A, 0xBC }, PICkitS.Sim.I2C_Master_Read(0xA0, new byte[] { 0x10 }, 2));
             apply_address(profile, address, mask);
         }
 
@@ -237,7 +265,13 @@ namespace Communicator.Tests
             LINSProfile profile = open_lin_profile();
             App.Do(() =>
             {
-                define_row(profile, 0, 0x21, true, 2, "ABCD");
+                define_row(profile, 0, 0x21, true, 2, "ABCG");
+                ctl<Button>(profile, "button_Create_Profile").PerformClick();
+            });
+            Assert.True(App.TransShows("Invalid hex data in LIN slave profile"));
+            App.Do(() =>
+            {
+                ctl<MaskedTextBox>(profile, "maskedTextBox_Data_0").Text = "ABCD";
                 ctl<Button>(profile, "button_Create_Profile").PerformClick();
             });
             Assert.True(App.TransShows("PKSA configured for LIN slave profile"));
