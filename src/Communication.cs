@@ -10,8 +10,8 @@ namespace Communicator
 {
     /// <summary>
     /// The state every window shares (mode, flags, buffers, events), the preferences, and the
-    /// helpers around the analyzer. The packet codes are in Communication.2.cs, the scripts in
-    /// Communication.3.cs.
+    /// helpers around the analyzer. The packet codes are in Communication.PacketCodes.cs, the scripts in
+    /// Communication.Scripts.cs.
     /// </summary>
     public static partial class Communication
     {

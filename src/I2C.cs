@@ -10,7 +10,7 @@ namespace Communicator
 {
     /// <summary>
     /// Script Builder: puts together a named script for the current mode from the commands the
-    /// Basic page offers and saves it to CommScripts.txt (format in Communication.3.cs).
+    /// Basic page offers and saves it to CommScripts.txt (format in Communication.Scripts.cs).
     /// </summary>
     public partial class I2C : Form
     {

@@ -1,6 +1,6 @@
 // Stands in for the analyzer's USB library and the analyzer behind it (neither can be had here).
 // The packet codes the simulated analyzer sends and accepts. The program's side of the same table
-// is Communication.Constants in src/Communication.2.cs; a change here must be made there too.
+// is Communication.Constants in src/Communication.PacketCodes.cs; a change here must be made there too.
 namespace PICkitS
 {
     internal static class Codes
@@ -21,7 +21,7 @@ namespace PICkitS
         internal const byte TAG_EOD_WRITE = 0x00;
         internal const byte TAG_WRITE_CONTROL_BLOCK = 0x02;
         // A script packet (Scripts.cs); the program's side is Communication.TAG_SCRIPT in
-        // src/Communication.3.cs.
+        // src/Communication.Scripts.cs.
         internal const byte TAG_SCRIPT = 0x03;
         internal const byte TAG_ENTER_PROG_MODE = 0x42;
 
