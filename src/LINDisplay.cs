@@ -20,7 +20,7 @@ namespace Communicator
     const       Int32       m_frame_frequency = 10;
     private     static      object priv_RichTextBox_lock_1 = new object();
     private     RichTextBox m_RTB_Temp = new RichTextBox();
-    private     RichTextBox m_RT_middle_B_Temp = new RichTextBox();
+    private     RichTextBox m_RTB_Batch = new RichTextBox();
 
     private  volatile bool                m_need_to_scroll_to_bottom_next_time = false;
     private  bool                         m_window_closed = false;
@@ -189,10 +189,10 @@ namespace Communicator
     private void LINDisplay_Load(object sender, EventArgs e)
     {
       // Other code uses this static delegate to add a frame line.
-      m_thread_add_lindisplay_item = new thread_add_lindisplay_item(insert_listview_item);
+      m_thread_add_lindisplay_item = new thread_add_lindisplay_item(insert_frame_line);
 
       m_RTB_Temp.Font = new Font("Lucida Console", 9, FontStyle.Regular);
-      m_RT_middle_B_Temp.Font = new Font("Lucida Console", 9, FontStyle.Regular);
+      m_RTB_Batch.Font = new Font("Lucida Console", 9, FontStyle.Regular);
 
       // Next, create the timer, but do NOT start it yet.
       m_FrameStartTimer = new System.Threading.Timer(display_has_timed_out, null, Timeout.Infinite, Timeout.Infinite);
@@ -219,8 +219,8 @@ namespace Communicator
         // partly filled batch is written out here.
         if (m_line_number % m_frame_frequency != 0)
         {
-          m_RT_middle_B_Temp.SelectAll();
-          richTextBox_Trans.SelectedRtf = m_RT_middle_B_Temp.SelectedRtf;
+          m_RTB_Batch.SelectAll();
+          richTextBox_Trans.SelectedRtf = m_RTB_Batch.SelectedRtf;
           SendMessage(richTextBox_Trans.Handle, WM_VSCROLL, (IntPtr)SB_BOTTOM, IntPtr.Zero);
           // Stops the timer so it stays idle until the next frame restarts it.
           m_FrameStartTimer.Change(Timeout.Infinite, Timeout.Infinite);
@@ -251,13 +251,13 @@ namespace Communicator
       }
     }
 
-    private void insert_listview_item(String p_time, String p_id, String p_frametype, String p_data, String p_baud, String p_error)
+    private void insert_frame_line(String p_time, String p_id, String p_frametype, String p_data, String p_baud, String p_error)
     {
       // Frames can arrive from other threads, so the call is re-run on the UI thread.
       if (this.InvokeRequired)
       {
-        thread_add_lindisplay_item whathaveiwonow = new thread_add_lindisplay_item(insert_listview_item);
-        this.Invoke(whathaveiwonow, new object[] { p_time, p_id, p_frametype, p_data, p_baud, p_error });
+        thread_add_lindisplay_item d = new thread_add_lindisplay_item(insert_frame_line);
+        this.Invoke(d, new object[] { p_time, p_id, p_frametype, p_data, p_baud, p_error });
         return;
       }
       else
@@ -273,9 +273,7 @@ namespace Communicator
           {
             // Fixed column widths line the row up under the header in label1. A negative width
             // pads on the right, so frame type and data are left-aligned.
-            String Bleh = String.Format("{0, 6}{1,10}  {2,-11}{3, 4}  {4, -38}{5, 6}  {6}\n", (m_line_number), p_time, p_frametype, p_id, p_data, p_baud, p_error);
-
-            m_RTB_Temp.Text = Bleh;
+            m_RTB_Temp.Text = String.Format("{0, 6}{1,10}  {2,-11}{3, 4}  {4, -38}{5, 6}  {6}\n", (m_line_number), p_time, p_frametype, p_id, p_data, p_baud, p_error);
 
             m_line_number++;
             m_RTB_Temp.SelectAll();
@@ -291,7 +289,7 @@ namespace Communicator
             }
 
             // Appends the formatted line to the batch buffer, not to the visible box.
-            m_RT_middle_B_Temp.SelectedRtf = m_RTB_Temp.SelectedRtf;
+            m_RTB_Batch.SelectedRtf = m_RTB_Temp.SelectedRtf;
 
 
             // m_line_number starts at 1 and is incremented before this test, so the first flush
@@ -299,8 +297,8 @@ namespace Communicator
             // then on.
             if (m_line_number % m_frame_frequency == 0)
             {
-              m_RT_middle_B_Temp.SelectAll();
-              richTextBox_Trans.SelectedRtf = m_RT_middle_B_Temp.SelectedRtf;
+              m_RTB_Batch.SelectAll();
+              richTextBox_Trans.SelectedRtf = m_RTB_Batch.SelectedRtf;
               SendMessage(richTextBox_Trans.Handle, WM_VSCROLL, (IntPtr)SB_BOTTOM, IntPtr.Zero);
             }
           }
@@ -316,7 +314,7 @@ namespace Communicator
       {
         richTextBox_Trans.Clear();
         m_RTB_Temp.Clear();
-        m_RT_middle_B_Temp.Clear();
+        m_RTB_Batch.Clear();
 
         string line = "";
         string delimiter = "";
@@ -478,7 +476,7 @@ namespace Communicator
     {
       richTextBox_Trans.Clear();
       m_RTB_Temp.Clear();
-      m_RT_middle_B_Temp.Clear();
+      m_RTB_Batch.Clear();
       // Numbering restarts at 1, so batch flushing lines up again with a fresh display.
       m_line_number = 1;
     }
