@@ -2284,11 +2284,11 @@ namespace Communicator
                 {
                     numericUpDown_PKSA_Slave_Adddr.Value = address;
                     numericUpDown_PKSA_Slave_Mask.Value = mask;
-                    byte[] iiii = new byte[32];
+                    byte[] acknowledging_addresses = new byte[32];
                     string status_string = "";
                     // Fills label_Response with the addresses the analyzer will acknowledge for
                     // this address and mask pair.
-                    I2CS.Get_Slave_Addresses_That_Will_Acknowledge((byte)numericUpDown_PKSA_Slave_Adddr.Value, (byte)numericUpDown_PKSA_Slave_Mask.Value, ref iiii, ref status_string);
+                    I2CS.Get_Slave_Addresses_That_Will_Acknowledge((byte)numericUpDown_PKSA_Slave_Adddr.Value, (byte)numericUpDown_PKSA_Slave_Mask.Value, ref acknowledging_addresses, ref status_string);
                     label_Response.Text = "Addresses that will respond: " + status_string;
                     if (I2CS.Configure_PICkitSerial_For_I2CSlave_Interactive_Mode(address, mask))
                     {
@@ -2833,9 +2833,9 @@ namespace Communicator
         {
             if (I2CS.Set_I2CSlave_Address_and_Mask((byte)numericUpDown_PKSA_Slave_Adddr.Value, (byte)numericUpDown_PKSA_Slave_Mask.Value))
             {
-                byte[] iiii = new byte[32];
+                byte[] acknowledging_addresses = new byte[32];
                 string status_string = "";
-                I2CS.Get_Slave_Addresses_That_Will_Acknowledge((byte)numericUpDown_PKSA_Slave_Adddr.Value, (byte)numericUpDown_PKSA_Slave_Mask.Value, ref iiii, ref status_string);
+                I2CS.Get_Slave_Addresses_That_Will_Acknowledge((byte)numericUpDown_PKSA_Slave_Adddr.Value, (byte)numericUpDown_PKSA_Slave_Mask.Value, ref acknowledging_addresses, ref status_string);
                 label_Response.Text = "Addresses that will respond: " + status_string;
                 if (Communication.g_comm_params.ok_to_display_data > 0)
                 {
