@@ -1064,7 +1064,7 @@ namespace Communicator
         public void run_all_scripts()
         {
             int count = 0;
-            bool function_error = true;
+            bool no_row_failed = true;
             // The iterations control is limited to 0 through 1000, so the cast to uint cannot
             // wrap.
             uint number_of_iterations = (uint)numericUpDown_Iterations.Value;
@@ -1077,7 +1077,7 @@ namespace Communicator
 
             // The loop also ends as soon as m_script_running goes false, whether that comes from
             // the stop button, the form closing, or a timeout in send_parameter_button_script.
-            while ((count < number_of_iterations) && (m_script_running) && (function_error != false))
+            while ((count < number_of_iterations) && (m_script_running) && (no_row_failed != false))
             {
                 for (int i = 0; i < NUM_REGISTERS; i++)
                 {
@@ -1097,7 +1097,7 @@ namespace Communicator
                         // this thread hangs or breaks their painting.
                         if ((bool)Invoke(new Func<int, bool>(send_parameter_button_script), i) == false)
                         {
-                            function_error = false;
+                            no_row_failed = false;
                             break;
                         }
                         // The delay follows each active row, including the last one in a pass. The
@@ -1123,8 +1123,8 @@ namespace Communicator
             OpenFileDialog open_dlg     = new OpenFileDialog();
             open_dlg.Filter             = "I2C Profile Files (*.udp)|*.udp";
             open_dlg.Title              = "Open Profile";
-            String mydocpath            = Directory.GetCurrentDirectory();
-            open_dlg.InitialDirectory   = mydocpath;
+            String current_directory    = Directory.GetCurrentDirectory();
+            open_dlg.InitialDirectory   = current_directory;
             open_dlg.RestoreDirectory   = true;
             string line                 = "";
             int line_num                = 0;
@@ -1275,7 +1275,6 @@ namespace Communicator
         // Auto-Loads a specific userdeinfed template when the mouse has double clicked on a template name.
         private void load_template(string p_filename)
         {
-            String mydocpath = Directory.GetCurrentDirectory();
             string line = "";
             int line_num = 0;
             int line_num2 = 0;
@@ -1508,8 +1507,8 @@ namespace Communicator
             SaveFileDialog save_dlg     = new SaveFileDialog();
             save_dlg.Filter             = "User Defined Parameter File (*.udp)|*.udp";
             save_dlg.Title              = "Save To File";
-            String mydocpath            = Directory.GetCurrentDirectory();
-            save_dlg.InitialDirectory   = mydocpath;
+            String current_directory    = Directory.GetCurrentDirectory();
+            save_dlg.InitialDirectory   = current_directory;
             save_dlg.RestoreDirectory   = true;
             save_dlg.ShowDialog();
             StreamWriter writer;
@@ -1696,8 +1695,8 @@ namespace Communicator
             SaveFileDialog save_dlg     = new SaveFileDialog();
             save_dlg.Filter             = "User Defined Parameter File (*.udp)|*.udp";
             save_dlg.Title              = "Save To File";
-            String mydocpath            = Directory.GetCurrentDirectory();
-            save_dlg.InitialDirectory   = mydocpath;
+            String current_directory    = Directory.GetCurrentDirectory();
+            save_dlg.InitialDirectory   = current_directory;
             save_dlg.RestoreDirectory   = true;
             save_dlg.ShowDialog();
             
