@@ -199,7 +199,7 @@ namespace Communicator
             **************************************************/
         private void LIN_OnReceive( byte masterid, byte[] data, byte length, byte error, ushort baud, double time )
         {
-            update_slavcomms( masterid, data, length, error, baud, time );
+            update_slave_comms( masterid, data, length, error, baud, time );
         }
 
             /**************************************************
@@ -219,11 +219,11 @@ namespace Communicator
             **************************************************/
         private void LIN_OnAnswer( byte masterid, byte[] data, byte length, byte error, ushort baud, double time ) 
         {
-            update_slavcomms( masterid, data, length, error, baud, time );
+            update_slave_comms( masterid, data, length, error, baud, time );
         }
 
             /**************************************************
-            update_slavcomms
+            update_slave_comms
             argument: byte masterID - Communications LIN ID
                       byte[] data - 8 byte data array 
                       byte length - data length
@@ -236,7 +236,7 @@ namespace Communicator
             updates the appropriate LIN slave if publish mode is selected.  
             Return Values: none
             **************************************************/
-        private void update_slavcomms( byte masterid, byte[] data, byte length, byte error, ushort baud, double time )
+        private void update_slave_comms( byte masterid, byte[] data, byte length, byte error, ushort baud, double time )
         {
             string tx = "";
             byte index;
@@ -244,7 +244,7 @@ namespace Communicator
             // Library callbacks may arrive off the UI thread, so the update is re-posted to it.
             if ( this.InvokeRequired )
             {
-                BeginInvoke( new MethodInvoker( delegate { update_slavcomms( masterid, data, length, error, baud, time ); } ) );
+                BeginInvoke( new MethodInvoker( delegate { update_slave_comms( masterid, data, length, error, baud, time ); } ) );
                 return;
             }
 
@@ -994,11 +994,11 @@ namespace Communicator
                         {
                             line = file.ReadLine();
 
-                            string[] lastdot = line.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
+                            string[] split_line = line.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
 
                             // Comment lines (starting with ';') and lines with fewer than two
                             // tokens are skipped. Only data rows advance row_index.
-                            if ((lastdot.Length > 1) && (!lastdot[0].Contains(";")) && lastdot[0] != "")
+                            if ((split_line.Length > 1) && (!split_line[0].Contains(";")) && split_line[0] != "")
                             {
                                 // Only the first NUM_REGISTERS data rows are read; any later rows
                                 // are ignored.
@@ -1007,7 +1007,7 @@ namespace Communicator
                                     break;
                                 }
 
-                                if ( lastdot[0].ToUpper() == "TRUE" )
+                                if ( split_line[0].ToUpper() == "TRUE" )
                                 {
                                     m_active_array[row_index].Checked = true;
                                     // The Active box reacts only to Click, and setting Checked
@@ -1021,9 +1021,9 @@ namespace Communicator
                                     m_active_array[row_index].Checked = false;
                                 }
 
-                                m_slave_id[row_index].Value = Convert.ToByte(lastdot[1], 16);
+                                m_slave_id[row_index].Value = Convert.ToByte(split_line[1], 16);
 
-                                if ( lastdot[2].ToUpper() == "MANUAL" )
+                                if ( split_line[2].ToUpper() == "MANUAL" )
                                 {
                                     m_checksum_array[row_index].Checked = false;
                                     m_checksum_array[row_index].CheckState = CheckState.Unchecked;
@@ -1031,7 +1031,7 @@ namespace Communicator
                                 else
                                 {
                                     m_checksum_array[row_index].Checked = true;
-                                    if (lastdot[2].ToUpper() == "CLASSIC")
+                                    if (split_line[2].ToUpper() == "CLASSIC")
                                     {
                                         m_checksum_array[row_index].CheckState = CheckState.Checked;
                                     }
@@ -1045,13 +1045,13 @@ namespace Communicator
                                 }
 
                                 // The checksum state must be applied before the byte count is set
-                                // at 2738. It sets the byte count Maximum, and assigning a Value
+                                // below. It sets the byte count Maximum, and assigning a Value
                                 // above Maximum throws, which would abort the load.
                                 set_checksum_checkstate(row_index, m_checksum_array[row_index].CheckState);
 
                                 // A checked Publish box is stored as "Subscribe" (its caption at
                                 // that point), so "SUBSCRIBE" in the file restores Checked = true.
-                                if ( lastdot[3].ToUpper() == "SUBSCRIBE" )
+                                if ( split_line[3].ToUpper() == "SUBSCRIBE" )
                                 {
                                     m_publish_array[row_index].Checked = true;
                                 }
@@ -1061,14 +1061,14 @@ namespace Communicator
                                 }
 
                                 // This also adjusts the byte count Maximum, so it must run before
-                                // 2738 as well.
+                                // the byte count is set as well.
                                 set_publish_checkstate( row_index, m_publish_array[row_index].Checked);
 
 
                                 // Setting the count fires ValueChanged, which rebuilds the mask
                                 // and pads the field with FF. The file's data is written
-                                // afterwards at 2744 so it replaces that padding.
-                                m_byte_count[row_index].Value = Convert.ToByte(lastdot[4], 16);
+                                // afterwards below, so it replaces that padding.
+                                m_byte_count[row_index].Value = Convert.ToByte(split_line[4], 16);
                                 string bvalue = "";
                                 // Data tokens start at index 5, after Active, ID, Checksum,
                                 // Pub/Sub and Byte Count, which is the column order written by
@@ -1076,7 +1076,7 @@ namespace Communicator
                                 // places them into its two-character groups.
                                 for (int j = 5; j < (5 + m_byte_count[row_index].Value); j++)
                                 {
-                                    bvalue += lastdot[j];
+                                    bvalue += split_line[j];
                                 }
                                 m_data_array[row_index].Text = bvalue;
 
