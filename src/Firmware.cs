@@ -201,8 +201,8 @@ namespace Communicator
         private bool parse_hex_file_put_in_array(string p_file_name)
         {
             string line;
-            string byte_count_str = "0x", data_addr_str = "0x";
-            string record_type_str = "0x", data_str = "0x";
+            string byte_count_str = "0x", record_type_str = "0x";
+            string data_addr_str = "0x", data_str = "0x";
             int data_addr, byte_count;
             bool found_it = true;
             byte record_type = 0x00;
@@ -229,23 +229,23 @@ namespace Communicator
                         if ((line != "") && (line[0] == ':'))
                         {
                             byte_count_str = "0x";
-                            data_addr_str = "0x";
                             record_type_str = "0x";
+                            data_addr_str = "0x";
                             data_str = "0x";
                             byte_count_str += line[1];
                             byte_count_str += line[2];
                             byte_count = Communication.convert_value_to_int(byte_count_str);
 
-                            record_type_str += line[3];
-                            record_type_str += line[4];
-                            record_type_str += line[5];
-                            record_type_str += line[6];
+                            data_addr_str += line[3];
+                            data_addr_str += line[4];
+                            data_addr_str += line[5];
+                            data_addr_str += line[6];
 
 
-                            data_addr_str += line[7];
-                            data_addr_str += line[8];
-                            data_addr = Communication.convert_value_to_int(record_type_str);
-                            record_type = (byte)Communication.convert_value_to_int(data_addr_str);
+                            record_type_str += line[7];
+                            record_type_str += line[8];
+                            data_addr = Communication.convert_value_to_int(data_addr_str);
+                            record_type = (byte)Communication.convert_value_to_int(record_type_str);
 
                             if (record_type == 0x04)
                             {
@@ -514,7 +514,7 @@ namespace Communicator
                 {
                     int save_display = Communication.g_comm_params.ok_to_display_data;
                     bool update_failed = false;
-                    byte[] hex_file_config_array = new byte[m_NUM_CONFIG_BYTES];
+                    byte[] device_config_array = new byte[m_NUM_CONFIG_BYTES];
 
                     gaugeContainer_Progress.LinearGauges["Clear"].Pointers["Default"].Value = 0;
                     gaugeContainer_Progress.LinearGauges["Read"].Pointers["Default"].Value = 0;
@@ -592,17 +592,17 @@ namespace Communicator
                                     gaugeContainer_Progress.LinearGauges["Verify"].Pointers["Default"].Value = 100;
                                     gaugeContainer_Progress.Refresh();
 
-                                    if (PICkitS.Bootloader.Read_BL_Config_Data(ref hex_file_config_array))
+                                    if (PICkitS.Bootloader.Read_BL_Config_Data(ref device_config_array))
                                     {
-                                        for (int i = 0; i < hex_file_config_array.Length; i++)
+                                        for (int i = 0; i < device_config_array.Length; i++)
                                         {
                                             if (m_config_bool_array[i])
                                             {
-                                                if (hex_file_config_array[i] != m_config_bytes_array[i])
+                                                if (device_config_array[i] != m_config_bytes_array[i])
                                                 {
                                                     change_state_of_progress_led(1, 2);
                                                     string tmp_str = string.Format("Error - Verification error:  Config byte {0:X2} reads as {1:X2}\nbut should be {2:X2}\n", i,
-                                                                                   hex_file_config_array[i], m_config_bytes_array[i]);
+                                                                                   device_config_array[i], m_config_bytes_array[i]);
                                                     if (Communication.g_comm_params.ok_to_display_data > 0)
                                                     {
                                                         Trans_Form.m_thread_update_trans_form.Invoke(tmp_str, Color.Red, true, true);
