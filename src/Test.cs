@@ -1455,7 +1455,7 @@ this.PerformLayout();
 		}
 		#endregion
 
-#region Widows Form delegate handlers
+#region Windows Form delegate handlers
 
         private void Test_Load(object sender, System.EventArgs e)
         {
@@ -1616,8 +1616,8 @@ this.PerformLayout();
                     // The loop waits in 500 ms slices, so that clearing m_we_are_testing ends the
                     // wait within about half a second. When the detach event is signalled, the
                     // outer loop runs Test_All again for the next unit.
-                    bool pks_re_attached = Communication.g_comm_params.PKS_was_just_detached.WaitOne(500, false);
-                    if (pks_re_attached == true)
+                    bool pks_detached = Communication.g_comm_params.PKS_was_just_detached.WaitOne(500, false);
+                    if (pks_detached == true)
                     {
                         break;
                     }
