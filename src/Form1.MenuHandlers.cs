@@ -95,31 +95,31 @@ namespace Communicator
         private void calculate_and_display_SPI_bit_rate()
         {
             // User's BitRate = Fosc / (SPI_SAMPLE_SCALE * (SPI_COMM.SSPADD +1))
-            double osc = 0;
-            double int_b_rate = 0;
+            double prescale = 0;
+            double divisor = 0;
             string units = "Mhz";
             double bit_rate = 0;
 
-            // Byte 50 selects the SPI prescale of 8, 32 or 128. Any other value leaves osc at 0,
+            // Byte 50 selects the SPI prescale of 8, 32 or 128. Any other value leaves prescale at 0,
             // and the label shows Error instead of a division by zero.
             switch (Communication.g_comm_params.status_packet_data[50])
             {
                 case 0:
-                    osc = 8;
+                    prescale = 8;
                     break;
                 case 1:
-                    osc = 32;
+                    prescale = 32;
                     break;
                 case 2:
-                    osc = 128;
+                    prescale = 128;
                     break;
                 default:
-                    osc = 0;
+                    prescale = 0;
                     break;
             }
 
-            int_b_rate = (Communication.g_comm_params.status_packet_data[51] + 1);
-            if (osc == 0)
+            divisor = (Communication.g_comm_params.status_packet_data[51] + 1);
+            if (prescale == 0)
             {
                 label_BAUD_Bit_Rate.Text = @"Error";
                 return;
@@ -127,7 +127,7 @@ namespace Communicator
 
             // The rate is worked out in MHz and switched to kHz below 1 MHz. Example: prescale 32
             // and byte 51 = 4 give 20 / 32 / 5 = 0.125 MHz, shown as 125Khz.
-            bit_rate = 20.0 / osc / int_b_rate;
+            bit_rate = 20.0 / prescale / divisor;
             if (bit_rate < 1.0)
             {
                 bit_rate *= 1000; // Bit Rate in Khz

@@ -109,10 +109,10 @@ namespace Communicator
             Communication.get_GUI_info(ref Communication.g_comm_params.version);
 
             Communication.format_date_time(ref date_stamp);
-            string test_string = date_stamp + string.Format("\n\nWelcome to PICkit Serial version {0}",Communication.g_comm_params.version);
+            string welcome_str = date_stamp + string.Format("\n\nWelcome to PICkit Serial version {0}",Communication.g_comm_params.version);
 
             // BeginInvoke queues the text without waiting for the window to draw it.
-            Trans_Form.m_thread_update_trans_form.BeginInvoke(test_string, Color.Black, true, false, null, null);
+            Trans_Form.m_thread_update_trans_form.BeginInvoke(welcome_str, Color.Black, true, false, null, null);
             setup_PKS();
 
             // Registration needs the form's window handle. Until it is done, no plug or unplug
@@ -178,7 +178,7 @@ namespace Communicator
         }
         private void update_pksa_count_dropdowns()
         {
-            string time_str;
+            string pks_number_str;
             int pks_index;
 
             try
@@ -192,9 +192,9 @@ namespace Communicator
 
                 for (pks_index = 0; pks_index < Communication.g_comm_params.preferences.num_PICkitS_attached; pks_index++)
                 {
-                    time_str = (pks_index + 1).ToString();
-                    toolStripComboBox_PKSIndex.Items.Add(time_str);
-                    toolStripComboBoxNo.Items.Add(time_str);
+                    pks_number_str = (pks_index + 1).ToString();
+                    toolStripComboBox_PKSIndex.Items.Add(pks_number_str);
+                    toolStripComboBoxNo.Items.Add(pks_number_str);
                 }
 
                 // With fewer than two analyzers the selectors are hidden. In standalone run mode
