@@ -558,7 +558,7 @@ namespace Communicator
             {
                 numericUpDown_PKSA_Slave_Adddr.Value = Communication.g_comm_params.status_packet_data[29];
                 numericUpDown_PKSA_Slave_Mask.Value = Communication.g_comm_params.status_packet_data[STATUS_OFF];
-                Communication.g_comm_params.i2cs_mode = (Communication.IC2S_MODE)Communication.g_comm_params.status_packet_data[23];
+                Communication.g_comm_params.i2cs_mode = (Communication.I2CS_MODE)Communication.g_comm_params.status_packet_data[23];
 
             }
         }

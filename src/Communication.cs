@@ -70,7 +70,7 @@ namespace Communicator
         /// <summary>
         /// I2C slave mode, status byte 23: 0 default, 1 interactive, 2 auto.
         /// </summary>
-        public enum IC2S_MODE : byte
+        public enum I2CS_MODE : byte
         {
             DEFAULT,
             INTERACTIVE,
@@ -141,7 +141,7 @@ namespace Communicator
                         we_are_in_read_loop;
             public COMM_MODE comm_mode = COMM_MODE.IDLE;
             public USART_MODE usart_mode = USART_MODE.HEX;
-            public IC2S_MODE i2cs_mode;
+            public I2CS_MODE i2cs_mode;
             // Counts the open transaction windows; 0 until the first one opens.
             public int ok_to_display_data = 0;
             public byte[] read_buffer = new byte[65];
