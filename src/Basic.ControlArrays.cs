@@ -22,8 +22,8 @@ namespace Communicator
         CheckBox[] I2CS_Checkbox_Array = new CheckBox[16];
         CheckBox[] USA_Checkbox_Array = new CheckBox[8];
         CheckBox[] LIN_Checkbox_Array = new CheckBox[8];
-        CheckBox[] SPI_Checkbox_Read_Array = new CheckBox[5];
-        TextBox[] SPI_TextBox_Read_Array = new TextBox[5];
+        CheckBox[] SPI_Checkbox_Read_Array = new CheckBox[NUM_SPI_CMDS];
+        TextBox[] SPI_TextBox_Read_Array = new TextBox[NUM_SPI_CMDS];
         CheckBox[] SPI_Checkbox_Array_0 = new CheckBox[8];
         CheckBox[] SPI_Checkbox_Array_1 = new CheckBox[8];
         CheckBox[] SPI_Checkbox_Array_2 = new CheckBox[8];
@@ -54,9 +54,9 @@ namespace Communicator
         Color FAIL = Color.Red;
         Color OFF = Color.DarkOliveGreen;
 
-        CheckBox[] SPI_Enabled_Cmd_Array = new CheckBox[5];
-        CheckBox[] SPI_Toggle_Array = new CheckBox[5];
-        TextBox[] SPI_Read_Textbox = new TextBox[5];
+        CheckBox[] SPI_Enabled_Cmd_Array = new CheckBox[NUM_SPI_CMDS];
+        CheckBox[] SPI_Toggle_Array = new CheckBox[NUM_SPI_CMDS];
+        TextBox[] SPI_Read_Textbox = new TextBox[NUM_SPI_CMDS];
 
         private void initialize_array()
         {

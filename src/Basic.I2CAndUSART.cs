@@ -13,7 +13,7 @@ namespace Communicator
         {
             int group;
             bool first_group, last_group;
-            int first_group_count = 0, last_group_count = 0;
+            int first_enabled_group = 0, last_enabled_group = 0;
             string str = "";
             string display_msg;
             byte[] read_data = new byte[255];
@@ -22,33 +22,33 @@ namespace Communicator
             Array.Clear(read_data, 0, read_data.Length);
 
             // Scanning down from 4 means the last match is the lowest checked group. If no group
-            // is checked, both first_group_count and last_group_count stay 0 and the send loop
+            // is checked, both first_enabled_group and last_enabled_group stay 0 and the send loop
             // below does nothing.
-            for (group = 4; group >= 0; group--) {
+            for (group = NUM_SPI_CMDS - 1; group >= 0; group--) {
                 if (SPI_Enabled_Cmd_Array[group].Checked) {
-                    first_group_count = group;
+                    first_enabled_group = group;
                 }
             }
 
             // Scanning up means the last match is the highest checked group.
-            for (group = 0; group < 5; group++) {
+            for (group = 0; group < NUM_SPI_CMDS; group++) {
                 if (SPI_Enabled_Cmd_Array[group].Checked) {
-                    last_group_count = group;
+                    last_enabled_group = group;
                 }
             }
 
-            for (group = 0; group < 5; group++) {
+            for (group = 0; group < NUM_SPI_CMDS; group++) {
                 if (SPI_Enabled_Cmd_Array[group].Checked) {
                     // Only the lowest and highest enabled groups get the first/last flags. If
                     // exactly one group is checked, both flags are true for it.
-                    if (group == first_group_count) {
+                    if (group == first_enabled_group) {
                         first_group = true;
                     }
                     else {
                         first_group = false;
                     }
 
-                    if (group == last_group_count) {
+                    if (group == last_enabled_group) {
                         last_group = true;
                     }
                     else {
@@ -76,7 +76,7 @@ namespace Communicator
 
         private void button_Clear_Click(object sender, EventArgs e)
         {
-            for (int group = 0; group < 5; group++)
+            for (int group = 0; group < NUM_SPI_CMDS; group++)
             {
                 SPI_Read_Textbox[group].Text = "";
                 SPI_Checkbox_Read_Array[group].Text = "x";
@@ -673,7 +673,7 @@ namespace Communicator
         }
         private void get_i2c_write_byte_count()
         {
-            string teststring = "";
+            string data_string = "";
 
             // The array is cleared first so bytes from an earlier, longer entry do not stay behind
             // the new count.
@@ -688,13 +688,13 @@ namespace Communicator
                 }
                 else {
                     if (I2C_Checkbox_Array[i].Checked) {
-                        teststring = I2C_TextBox_Array[i].Text;
+                        data_string = I2C_TextBox_Array[i].Text;
                     }
                     else {
-                        teststring = "0x" + I2C_TextBox_Array[i].Text;
+                        data_string = "0x" + I2C_TextBox_Array[i].Text;
                     }
                     // Data box i maps to array slot i - 6.
-                    m_i2c_write_array[(i - 6)] = (byte)Communication.convert_value_to_int(teststring);
+                    m_i2c_write_array[(i - 6)] = (byte)Communication.convert_value_to_int(data_string);
                     m_i2c_byte_count_write += 1;
                 }
             }

@@ -548,7 +548,7 @@ namespace Communicator
         #region I2CS tab methods
 
         /// <summary>
-        /// Loads the slave address (status byte 29), the mask (STATUS_OFF) and the I2CS mode (byte
+        /// Loads the slave address (status byte 29), the mask (byte 30) and the I2CS mode (byte
         /// 23) from the device status. If the status read fails, the controls and mode are left
         /// unchanged.
         /// </summary>
@@ -557,7 +557,7 @@ namespace Communicator
             if (Configuration.read_status(false) == true)
             {
                 numericUpDown_PKSA_Slave_Adddr.Value = Communication.g_comm_params.status_packet_data[29];
-                numericUpDown_PKSA_Slave_Mask.Value = Communication.g_comm_params.status_packet_data[STATUS_OFF];
+                numericUpDown_PKSA_Slave_Mask.Value = Communication.g_comm_params.status_packet_data[30];
                 Communication.g_comm_params.i2cs_mode = (Communication.I2CS_MODE)Communication.g_comm_params.status_packet_data[23];
 
             }
