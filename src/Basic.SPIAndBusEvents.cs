@@ -1082,14 +1082,14 @@ namespace Communicator
         {
             int i = 0;
 
-            string[] t_arrary_string = p_textbox.Text.Split();
+            string[] t_array_string = p_textbox.Text.Split();
 
-            for (i = 0; i < t_arrary_string.Length; i++)
+            for (i = 0; i < t_array_string.Length; i++)
             {
-                if (t_arrary_string[i] == "" || t_arrary_string[i] == null)
+                if (t_array_string[i] == "" || t_array_string[i] == null)
                     break;
 
-                p_data[i] = (byte)Communication.convert_value_to_int("0x" + t_arrary_string[i]);
+                p_data[i] = (byte)Communication.convert_value_to_int("0x" + t_array_string[i]);
             }
 
             // The count is cut to a byte, so it is only right for fewer than 256 parts.

@@ -99,7 +99,7 @@ namespace Communicator
     public delegate void thread_Update_List_Box_Scripts();
 
     // Used to create a script for execution.
-    public delegate void thread_create_script(string p_name, bool p_anounce);
+    public delegate void thread_create_script(string p_name, bool p_announce);
 
     // Used to start a script execution on the PIC.
     public delegate void thread_start_script(string p_script_name);
