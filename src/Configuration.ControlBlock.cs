@@ -72,29 +72,27 @@ namespace Communicator
             }
             else
             {
-                // The current width is read but not used. The new width comes only from the run
-                // mode.
-                int num = this.Width;
-                int num2 = 0;
+                // The new width comes only from the run mode.
+                int new_width = 0;
                 switch (Communication.g_comm_params.preferences.run_mode)
                 {
                     case Communication.RUN_MODE.BASIC:
                         this.button_Config_Read.Visible = false;
-                        num2 = this.m_BASIC_WIDTH;
+                        new_width = this.m_BASIC_WIDTH;
                         break;
 
                     case Communication.RUN_MODE.ADVANCED:
                         this.button_Config_Read.Visible = false;
-                        num2 = this.m_ADVANCED_WIDTH;
+                        new_width = this.m_ADVANCED_WIDTH;
                         break;
 
                     case Communication.RUN_MODE.EXPERT:
                         this.button_Config_Read.Visible = true;
-                        num2 = this.m_EXPERT_WIDTH;
+                        new_width = this.m_EXPERT_WIDTH;
                         break;
                 }
-                // A run mode outside the three cases leaves num2 at 0.
-                this.Width = num2;
+                // A run mode outside the three cases leaves new_width at 0.
+                this.Width = new_width;
             }
         }
 
@@ -126,7 +124,6 @@ namespace Communicator
             switch (l.SelectedIndex)
             {
                 case 0:
-                    num = num;
                     break;
 
                 case 1:
@@ -167,8 +164,7 @@ namespace Communicator
                 m.Checked = true;
             }
             num = (byte)(p_LED_value & 0xc0);
-            byte num2 = num;
-            switch (num2)
+            switch (num)
             {
                 case 0:
                     l.SelectedIndex = 0;
@@ -752,9 +748,9 @@ namespace Communicator
                 // 20e6 / (4 * (divisor + 1)). For example, divisor 51 gives 20e6 / 208, rounded to
                 // 96154.
                 this.m_USART_BAUD_RATE = p_data[0x1d] + (p_data[30] << 8);
-                var num = (20.0 / (4.0 * (this.m_USART_BAUD_RATE + 1.0)));
-                var num2 = (int)Math.Round((num * 1000000.0));
-                this.label_USA_Baud_Actual.Text = string.Format("{0}", num2);
+                var baud_mhz = (20.0 / (4.0 * (this.m_USART_BAUD_RATE + 1.0)));
+                var actual_baud = (int)Math.Round((baud_mhz * 1000000.0));
+                this.label_USA_Baud_Actual.Text = string.Format("{0}", actual_baud);
                 update_cb_strings(ref p_data);
             }
         }
@@ -888,7 +884,7 @@ namespace Communicator
                     if (Communication.g_comm_params.ok_to_display_data > 0)
                     {
                         // On failure, Invoke blocks until the transaction form has shown the error
-                        // in red. On success, line 789 queues it without waiting.
+                        // in red. On success, the BeginInvoke below queues it without waiting.
                         Trans_Form.m_thread_update_trans_form.Invoke(p_return_string, Color.Red, true, true);
                     }
                     else
