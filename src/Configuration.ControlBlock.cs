@@ -587,7 +587,7 @@ namespace Communicator
                         this.checkBox_CB_9_4.Visible = false;
                         // Mode value 11 is labeled Microwire. The other two SPI modes are labeled
                         // SPI Master.
-                        if (p_data[15] != 11)
+                        if ((Communication.COMM_MODE)p_data[15] != Communication.COMM_MODE.MWIRE)
                         {
                             this.checkBox_SPI_All.Text = " Enable All\nSPI Options";
                             this.Text = "Configure Communications Mode: SPI Master";
@@ -638,11 +638,11 @@ namespace Communicator
                         this.panel_LIN.Visible = false;
                         this.panel_SPI.Visible = false;
                         this.panel_USART.Visible = true;
-                        if (p_data[15] == 4)
+                        if ((Communication.COMM_MODE)p_data[15] == Communication.COMM_MODE.USART_A)
                         {
                             this.Text = "Configure Communications Mode: USART Async";
                         }
-                        else if (p_data[15] == 5)
+                        else if ((Communication.COMM_MODE)p_data[15] == Communication.COMM_MODE.USART_SM)
                         {
                             this.Text = "Configure Communications Mode: USART Sync Master";
                         }

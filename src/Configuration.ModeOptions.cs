@@ -62,7 +62,7 @@ namespace Communicator
 			m_USART_BAUD_RATE = Communication.convert_value_to_int(textBox_USA_BAUD.Text);
 			
 			//LIN mode
-			if (m_status_packet_data[15] == 10)
+			if ((Communication.COMM_MODE)m_status_packet_data[15] == Communication.COMM_MODE.LIN)
 			{
 				if (m_USART_BAUD_RATE < 1000)
 				{

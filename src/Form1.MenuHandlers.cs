@@ -256,7 +256,7 @@ namespace Communicator
             // only when it differs, and the mode check boxes are then updated to match.
             if (Communication.g_comm_params.comm_mode != Communication.COMM_MODE.I2C_M)
             {
-                Configuration.m_change_mode(1); // I2C Master Mode
+                Configuration.m_change_mode((int)Communication.COMM_MODE.I2C_M);
                 Configuration.write_control_block(true);
                 set_mode_checkboxes_based_on_comm_mode();
             }

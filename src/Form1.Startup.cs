@@ -247,7 +247,7 @@ namespace Communicator
                         toolStripMenuItemLIN.Checked = false;
                         toolStripMenuItemI2CSlave.Checked = false;
                         toolStripMenuItem_Microwire.Checked = false;
-                        Configuration.m_change_mode(1);
+                        Configuration.m_change_mode((int)Communication.COMM_MODE.I2C_M);
                         break;
                     }
                 case Communication.COMM_MODE.I2C_S:
@@ -260,7 +260,7 @@ namespace Communicator
                         idleToolStripMenuItem.Checked = false;
                         toolStripMenuItemLIN.Checked = false;
                         toolStripMenuItem_Microwire.Checked = false;
-                        Configuration.m_change_mode(7);
+                        Configuration.m_change_mode((int)Communication.COMM_MODE.I2C_S);
                         break;
                     }
 
@@ -277,7 +277,7 @@ namespace Communicator
                         toolStripMenuItemLIN.Checked = false;
                         toolStripMenuItemI2CSlave.Checked = false;
                         toolStripMenuItem_Microwire.Checked = false;
-                        Configuration.m_change_mode(2);
+                        Configuration.m_change_mode((int)Communication.COMM_MODE.SPI_M);
                         break;
                     }
                 case Communication.COMM_MODE.MWIRE:
@@ -290,7 +290,7 @@ namespace Communicator
                         toolStripMenuItemLIN.Checked = false;
                         toolStripMenuItemI2CSlave.Checked = false;
                         toolStripMenuItem_Microwire.Checked = true;
-                        Configuration.m_change_mode(11);
+                        Configuration.m_change_mode((int)Communication.COMM_MODE.MWIRE);
                         break;
                     }
 
@@ -305,7 +305,7 @@ namespace Communicator
                         toolStripMenuItemLIN.Checked = false;
                         toolStripMenuItemI2CSlave.Checked = false;
                         toolStripMenuItem_Microwire.Checked = false;
-                        Configuration.m_change_mode(4);
+                        Configuration.m_change_mode((int)Communication.COMM_MODE.USART_A);
                         break;
                     }
 
@@ -320,7 +320,7 @@ namespace Communicator
                         toolStripMenuItemLIN.Checked = false;
                         toolStripMenuItemI2CSlave.Checked = false;
                         toolStripMenuItem_Microwire.Checked = false;
-                        Configuration.m_change_mode(5);
+                        Configuration.m_change_mode((int)Communication.COMM_MODE.USART_SM);
                         break;
                     }
 
@@ -336,7 +336,7 @@ namespace Communicator
                         toolStripMenuItemLIN.Checked = true;
                         toolStripMenuItemI2CSlave.Checked = false;
                         toolStripMenuItem_Microwire.Checked = false;
-                        Configuration.m_change_mode(10);
+                        Configuration.m_change_mode((int)Communication.COMM_MODE.LIN);
                         break;
                     }
                 default:
@@ -349,7 +349,7 @@ namespace Communicator
                         toolStripMenuItemLIN.Checked = false;
                         toolStripMenuItemI2CSlave.Checked = false;
                         toolStripMenuItem_Microwire.Checked = false;
-                        Configuration.m_change_mode(0);
+                        Configuration.m_change_mode((int)Communication.COMM_MODE.IDLE);
                         break;
                     }
             }
