@@ -2341,13 +2341,13 @@ namespace Communicator
         /// <summary>
         /// Finds the register slot that answers a continued block read. The slot's slave address
         /// has bit 0 forced to 1 because the master's read address carries the read bit. Returns
-        /// 100 when no active slot matches, and callers accept only indices below 8. When several
-        /// active slots match, the lowest index wins.
+        /// 100 when no active slot matches, and callers accept only indices below NUM_REGISTERS. When
+        /// several active slots match, the lowest index wins.
         /// </summary>
         private byte return_correct_receive_register_index(byte p_slave_addr)
         {
             byte correct_index = 100;
-            for (int index = 0; index < 8; index++)
+            for (int index = 0; index < NUM_REGISTERS; index++)
             {
                 byte slad = (byte)((byte)m_slave_addr[index].Value | 0x01);
                 if ((slad == p_slave_addr) && (m_active[index].Checked))
@@ -2367,7 +2367,7 @@ namespace Communicator
         private byte return_correct_write_register_index(byte p_slave_addr, ushort p_reg_addr)
         {
             byte correct_index = 100;
-            for (int index = 0; index < 8; index++)
+            for (int index = 0; index < NUM_REGISTERS; index++)
             {
                 if (((byte)m_slave_addr[index].Value == p_slave_addr) && (m_active[index].Checked))
                 {
@@ -2393,7 +2393,7 @@ namespace Communicator
         private byte return_correct_read_register_index(byte p_slave_addr, ushort p_reg_addr)
         {
             byte correct_index = 100;
-            for (int index = 0; index < 8; index++)
+            for (int index = 0; index < NUM_REGISTERS; index++)
             {
                 byte slad = (byte)((byte)m_slave_addr[index].Value | 0x01);
                 if ((slad == p_slave_addr) && (m_active[index].Checked))
@@ -2421,7 +2421,7 @@ namespace Communicator
         private void I2CS_Write(byte p_slave_addr, ushort p_data_array_byte_count, ref byte[] p_data)
         {
             byte register_index = return_correct_write_register_index(p_slave_addr, p_data[0]);
-            if (register_index < 8)
+            if (register_index < NUM_REGISTERS)
             {
                 byte reg_addr = (byte)m_reg_addr[register_index].Value;
                 ushort byte_count = (ushort)m_byte_count_num[register_index].Value;
@@ -2520,7 +2520,7 @@ namespace Communicator
         private void I2CS_Receive(byte p_slave_addr)
         {
             byte register_index = return_correct_receive_register_index(p_slave_addr);
-            if (register_index < 8)
+            if (register_index < NUM_REGISTERS)
             {
                 ushort byte_count = (ushort)m_byte_count_num[register_index].Value;
                 bool block_checked = m_block[register_index].Checked;
@@ -2572,7 +2572,7 @@ namespace Communicator
         private void I2CS_Read(byte p_slave_addr, ushort p_data_array_byte_count, ref byte[] p_data)
         {
             byte register_index = return_correct_read_register_index(p_slave_addr, p_data[0]);
-            if (register_index < 8)
+            if (register_index < NUM_REGISTERS)
             {
                 ushort byte_count = (ushort)m_byte_count_num[register_index].Value;
                 byte reg_addr = (byte)m_reg_addr[register_index].Value;
@@ -3208,7 +3208,7 @@ namespace Communicator
                             {
                                 if ((!split_file_line[0].Contains(";")) && (split_file_line[0] != ""))
                                 {
-                                    if (index < 8)          // Register names
+                                    if (index < NUM_REGISTERS)          // Register names
                                     {
                                         if (split_file_line[0].ToUpper() == "TRUE")
                                         {
@@ -3289,7 +3289,7 @@ namespace Communicator
 
                                         }
                                         index++;
-                                    }   // end if(index < 8)
+                                    }   // end if(index < NUM_REGISTERS)
                                     else
                                     {
                                         break;
@@ -3489,7 +3489,7 @@ namespace Communicator
         /// </summary>
         private bool this_slave_address_has_not_been_used_before(byte p_slave_addr, ref byte[] p_slave_array)
         {
-            for (int index = 0; index < 8; index++)
+            for (int index = 0; index < NUM_REGISTERS; index++)
             {
                 if (p_slave_addr == p_slave_array[index])
                 {

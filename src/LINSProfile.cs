@@ -16,21 +16,21 @@ namespace Communicator
 
             // Array containing masked textbox objects for PKSA response data 
             // UI objects appear in ascending order
-        private MaskedTextBox[] m_data_array    = new MaskedTextBox[10];
+        private MaskedTextBox[] m_data_array    = new MaskedTextBox[NUM_REGISTERS];
             // Array containing checkbox objects designating whether or not checksum is enabled
-        private CheckBox []     m_checksum_array = new CheckBox[10];
+        private CheckBox []     m_checksum_array = new CheckBox[NUM_REGISTERS];
             // Array containing checkbox objects designating publish or subscribe actions
-        private CheckBox[]      m_publish_array = new CheckBox[10];
+        private CheckBox[]      m_publish_array = new CheckBox[NUM_REGISTERS];
             // Array containing checkbox objects designating active UI rows
-        private CheckBox[]      m_active_array  = new CheckBox[10];
+        private CheckBox[]      m_active_array  = new CheckBox[NUM_REGISTERS];
             // Array containing slave Id's 
-        private NumericUpDown[] m_slave_id      = new NumericUpDown[10];
+        private NumericUpDown[] m_slave_id      = new NumericUpDown[NUM_REGISTERS];
             // Array containing byte counts
-        private NumericUpDown[] m_byte_count    = new NumericUpDown[10];
+        private NumericUpDown[] m_byte_count    = new NumericUpDown[NUM_REGISTERS];
             // Array containing Gauge containers for received data LED's 
-        private Dundas.Gauges.WinControl.GaugeContainer[] m_LED = new Dundas.Gauges.WinControl.GaugeContainer[10];
+        private Dundas.Gauges.WinControl.GaugeContainer[] m_LED = new Dundas.Gauges.WinControl.GaugeContainer[NUM_REGISTERS];
             // Array containing panels that encapuslate the 10 rows of the UI
-        private Panel[]         m_panel_array = new Panel[10];
+        private Panel[]         m_panel_array = new Panel[NUM_REGISTERS];
             // Constants
         private const int NUM_REGISTERS = 10;
         /// <summary>
