@@ -2073,7 +2073,7 @@ this.PerformLayout();
             data_bytes[0] = 0x84;
             // The write result and its error string are not checked. The test goes on to the
             // status reads whether or not this write succeeded.
-            PICkitS.Basic.Send_I2CWrite_Cmd(0xAA, 0, 1, ref data_bytes, ref error);
+            PICkitS.Basic.Send_I2CWrite_Cmd(m_REG_SLAVE_ADDR, 0, 1, ref data_bytes, ref error);
 
             int delay_time = Communication.convert_value_to_int(textBox_Aux_Delay.Text);
             PICkitS.Basic.Configure_PICkitSerial(1, true);
