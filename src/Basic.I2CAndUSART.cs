@@ -331,7 +331,7 @@ namespace Communicator
                 // Only the last character of the box is sent. A change that deletes text also
                 // fires this handler and resends whatever character is now last. The Length check
                 // above keeps Substring from failing on an empty box.
-                string add_text = (string)richTextBox_USA_Write.Text.Substring(richTextBox_USA_Write.Text.Length - 1, 1);
+                string add_text = richTextBox_USA_Write.Text.Substring(richTextBox_USA_Write.Text.Length - 1, 1);
 
                 // The cast keeps only the low 8 bits of the character.
                 usart_data[0] = (byte)add_text[0];

@@ -290,7 +290,7 @@ namespace Communicator
                     if (radioButton_LIN_None.Checked || (count == 0))
                         textBox_LIN_Checksum.Text = "";
                     else if (checkBox_LIN_MasterID.Checked)
-                        textBox_LIN_Checksum.Text = ((int)running_checksum).ToString();
+                        textBox_LIN_Checksum.Text = running_checksum.ToString();
                     else
                         textBox_LIN_Checksum.Text = String.Format("{0:X2}", running_checksum);
                 });
@@ -302,7 +302,7 @@ namespace Communicator
                 full_string += attached_str;
                 for (int index = 0; index < count; index++)
                 {
-                    attached_str = String.Format("[{0:X2}]", (byte)data_bytes[index]);
+                    attached_str = String.Format("[{0:X2}]", data_bytes[index]);
                     full_string += attached_str;
                 }
 

@@ -340,7 +340,7 @@ namespace Communicator
                         process_this_group(ref p_packet, p_data_index, ref hex_data, ref message);
                         // The cast wraps at 256. A length near 255 could wrap the index below 64,
                         // but the > 66 check below only catches values that stay large.
-                        p_data_index = (byte)((byte)(p_data_index) + 2 + (byte)(p_packet[p_data_index + 1])); //one for group code, one for data length
+                        p_data_index = (byte)(p_data_index + 2 + p_packet[p_data_index + 1]); //one for group code, one for data length
                         break;
 
                     case (int)Communication.Constants.GROUP_CODES.GROUP_PACKET_ID:
@@ -496,7 +496,7 @@ namespace Communicator
                     p_title_str = "CBuf1 Read";
                     // The byte after the code is the payload length. Payload bytes run from
                     // p_index+2 to p_index+1+length.
-                    for (i = 2; i <= (byte)(p_data[p_index + 1]) + 1; i++)
+                    for (i = 2; i <= p_data[p_index + 1] + 1; i++)
                     {
                         temp_str = String.Format("{0:X2} ", p_data[p_index + i]);
                         p_display_str += temp_str;
@@ -510,7 +510,7 @@ namespace Communicator
                     break;
                 case (int)Communication.Constants.GROUP_CODES.GROUP_CBUF3_READ:
                     p_title_str = "CBuf3 Read";
-                    for (i = 2; i <= (byte)(p_data[p_index + 1]) + 1; i++)
+                    for (i = 2; i <= p_data[p_index + 1] + 1; i++)
                     {
                         temp_str = String.Format("{0:X2} ", p_data[p_index + i]);
                         p_display_str += temp_str;

@@ -145,14 +145,14 @@ namespace Communicator
 			// SPI clock in MHz is 20 / prescale / scale. With prescale 32 and scale 4, 20 / 32 / 4
 			// = 0.15625 MHz, which is shown as "156.25Khz". If scale is 0 (before the track bar
 			// has set it), the double division yields infinity rather than throwing.
-			m_SPI_Bit_Rate = (double)(20.0 / m_SPI_Prescale_Value / m_SPI_Scale_Value);
+			m_SPI_Bit_Rate = 20.0 / m_SPI_Prescale_Value / m_SPI_Scale_Value;
 
 			//error check
 			if (m_SPI_Prescale_Value == 8 && m_SPI_Scale_Value == 1)
 			{
 				m_SPI_Scale_Value = 2;
-				m_status_packet_data[30] = (byte)(1);
-				m_SPI_Bit_Rate = (double)(20.0 / m_SPI_Prescale_Value / m_SPI_Scale_Value);
+				m_status_packet_data[30] = 1;
+				m_SPI_Bit_Rate = 20.0 / m_SPI_Prescale_Value / m_SPI_Scale_Value;
 			}
 
 

@@ -757,7 +757,7 @@ namespace Communicator
                 {
                     // The dbch_size field determines the number of characters in dbch_data.
                     // Set the size to the number of characters in the dbch_data field.
-                    int stringSize = System.Convert.ToInt32((devBroadcastHeader.dbch_size - 31) / 2);
+                    int stringSize = (devBroadcastHeader.dbch_size - 31) / 2;
                     // One slot more than stringSize is allocated, but the string below reads only
                     // the first stringSize characters, so any trailing character is dropped.
                     devBroadcastDeviceInterface.dbcc_name = new char[stringSize + 1];

@@ -2439,8 +2439,8 @@ namespace Communicator
                         byte start_reg_addr = p_data[0];
                         // Moves the read pointer as well, so a following read or receive continues
                         // from where this write ended.
-                        m_read_receive_byte_index[register_index] = (byte)p_data[0];    // set the index in case this write occured inside a block read
-                        byte data_byte_count = (byte)1;
+                        m_read_receive_byte_index[register_index] = p_data[0];    // set the index in case this write occured inside a block read
+                        byte data_byte_count = 1;
                         if (m_use_large_array[register_index])
                         {
                             // The loop runs p_data_array_byte_count - 1 times, once per payload
@@ -2550,7 +2550,7 @@ namespace Communicator
                             }
                             else
                             {
-                                temp_data[0] = (byte)((byte)(Convert.ToByte(read_block[m_read_receive_byte_index[register_index]], 16)) & 0xff);
+                                temp_data[0] = Convert.ToByte(read_block[m_read_receive_byte_index[register_index]], 16);
                             }
                         }
                         // The pointer advances even when the 0xFF filler is sent, so it keeps
@@ -2592,7 +2592,7 @@ namespace Communicator
                         // where the last transfer left off.
                         if (p_data_array_byte_count > 0)
                         {
-                            m_read_receive_byte_index[register_index] = (byte)p_data[0];
+                            m_read_receive_byte_index[register_index] = p_data[0];
                         }
                         if (m_read_receive_byte_index[register_index] >= byte_count)
                         {
@@ -2613,7 +2613,7 @@ namespace Communicator
                             }
                             else
                             {
-                                temp_data[0] = (byte)((byte)(Convert.ToByte(read_block[m_read_receive_byte_index[register_index]], 16)) & 0xff);
+                                temp_data[0] = Convert.ToByte(read_block[m_read_receive_byte_index[register_index]], 16);
                             }
                         }
                         m_read_receive_byte_index[register_index]++;       // increment to next byte
@@ -3035,7 +3035,7 @@ namespace Communicator
                 // The mask is cleared first and then rebuilt, so the FF padding starts from empty
                 // text and old bytes are not reused.
                 set_masked_textbox_mask(p_index, 0);
-                set_masked_textbox_mask(p_index, (int)m_byte_count[p_index]);
+                set_masked_textbox_mask(p_index, m_byte_count[p_index]);
             }
         }
 
