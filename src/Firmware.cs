@@ -779,9 +779,7 @@ namespace Communicator
 
         private void change_state_of_progress_led(int p_index, int p_state)
         {
-            int i = p_state;
-
-            switch (i)
+            switch (p_state)
             {
                 case 0:             // dark_green
                     gaugeContainer_Progress.StateIndicators[p_index].FillColor = Color.DarkOliveGreen;

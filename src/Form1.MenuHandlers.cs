@@ -75,15 +75,13 @@ namespace Communicator
 
         private void calculate_and_display_USART_baud_rate()
         {
-            int temp;
             int brg16 = 0;
             int baud = 0;
             double true_baud = 0;
 
             // Bytes 50 (low) and 51 (high) make up a 16-bit divisor. These are the same offsets
             // the I2C and SPI views read, so the meaning of each byte depends on the active mode.
-            temp = (int)Communication.g_comm_params.status_packet_data[50];
-            brg16 = temp + ((int)Communication.g_comm_params.status_packet_data[51] << 8);
+            brg16 = Communication.g_comm_params.status_packet_data[50] + (Communication.g_comm_params.status_packet_data[51] << 8);
             // The result is in MHz: a 20 MHz clock divided by 4 * (n + 1). It is then scaled to
             // bits per second and rounded. Example: n = 42 gives 20 / 172 MHz, which is 116279
             // baud.
