@@ -103,38 +103,38 @@ namespace Communicator
         /// </summary>
         private byte calculate_LED_Value(int p_LED)
         {
-            byte num = 0;
-            NumericUpDown n = this.numericUpDown_Time_LED_1;
-            RadioButton m = this.radioButton_On_LED_1;
-            ComboBox l = this.comboBox_LED_1;
+            byte led_value = 0;
+            NumericUpDown time_box = this.numericUpDown_Time_LED_1;
+            RadioButton on_button = this.radioButton_On_LED_1;
+            ComboBox mode_combo = this.comboBox_LED_1;
             switch (p_LED)
             {
                 case 1:
-                    n = this.numericUpDown_Time_LED_1;
-                    m = this.radioButton_On_LED_1;
-                    l = this.comboBox_LED_1;
+                    time_box = this.numericUpDown_Time_LED_1;
+                    on_button = this.radioButton_On_LED_1;
+                    mode_combo = this.comboBox_LED_1;
                     break;
             }
             // The time must be a multiple of 50 between 50 and 1600 to fit in the five low bits.
-            num = (byte)((this.numericUpDown_Time_LED_1.Value / 50M) - decimal.One);
-            if (m.Checked)
+            led_value = (byte)((this.numericUpDown_Time_LED_1.Value / 50M) - decimal.One);
+            if (on_button.Checked)
             {
-                num = (byte)(num + 0x20);
+                led_value = (byte)(led_value + 0x20);
             }
-            switch (l.SelectedIndex)
+            switch (mode_combo.SelectedIndex)
             {
                 case 0:
                     break;
 
                 case 1:
-                    num = (byte)(num + 0x80);
+                    led_value = (byte)(led_value + 0x80);
                     break;
 
                 case 2:
-                    num = (byte)(num + 0xc0);
+                    led_value = (byte)(led_value + 0xc0);
                     break;
             }
-            return num;
+            return led_value;
         }
 
         /// <summary>
@@ -144,38 +144,38 @@ namespace Communicator
         /// </summary>
         private void set_LED_controls(byte p_LED_value, int p_LED)
         {
-            byte num = 0;
-            NumericUpDown n = this.numericUpDown_Time_LED_1;
-            RadioButton m = this.radioButton_On_LED_1;
-            ComboBox l = this.comboBox_LED_1;
+            byte bits = 0;
+            NumericUpDown time_box = this.numericUpDown_Time_LED_1;
+            RadioButton on_button = this.radioButton_On_LED_1;
+            ComboBox mode_combo = this.comboBox_LED_1;
             switch (p_LED)
             {
                 case 1:
-                    n = this.numericUpDown_Time_LED_1;
-                    m = this.radioButton_On_LED_1;
-                    l = this.comboBox_LED_1;
+                    time_box = this.numericUpDown_Time_LED_1;
+                    on_button = this.radioButton_On_LED_1;
+                    mode_combo = this.comboBox_LED_1;
                     break;
             }
-            num = (byte)(p_LED_value & 0x1f);
-            n.Value = (num + 1) * 50;
-            num = (byte)(p_LED_value & 0x20);
-            if (num > 0)
+            bits = (byte)(p_LED_value & 0x1f);
+            time_box.Value = (bits + 1) * 50;
+            bits = (byte)(p_LED_value & 0x20);
+            if (bits > 0)
             {
-                m.Checked = true;
+                on_button.Checked = true;
             }
-            num = (byte)(p_LED_value & 0xc0);
-            switch (num)
+            bits = (byte)(p_LED_value & 0xc0);
+            switch (bits)
             {
                 case 0:
-                    l.SelectedIndex = 0;
+                    mode_combo.SelectedIndex = 0;
                     break;
 
                 case 0x80:
-                    l.SelectedIndex = 1;
+                    mode_combo.SelectedIndex = 1;
                     break;
 
                 case 0xc0:
-                    l.SelectedIndex = 2;
+                    mode_combo.SelectedIndex = 2;
                     break;
             }
         }
