@@ -23,7 +23,7 @@ namespace Communicator
     private     RichTextBox m_RTB_Batch = new RichTextBox();
 
     private  volatile bool                m_need_to_scroll_to_bottom_next_time = false;
-    private  bool                         m_window_closed = false;
+    private  volatile bool                m_window_closed = false;
     internal static   System.Threading.Timer      m_FrameStartTimer;
     public static     thread_add_lindisplay_item  m_thread_add_lindisplay_item;
     private static int FRAME_TIMEOUT = 100;
@@ -257,11 +257,24 @@ namespace Communicator
       if (this.InvokeRequired)
       {
         thread_add_lindisplay_item d = new thread_add_lindisplay_item(insert_frame_line);
-        this.Invoke(d, new object[] { p_time, p_id, p_frametype, p_data, p_baud, p_error });
+        try
+        {
+          this.Invoke(d, new object[] { p_time, p_id, p_frametype, p_data, p_baud, p_error });
+        }
+        catch (InvalidOperationException) when (m_window_closed)
+        {
+          // The sender found the window open just before it closed; the frame is dropped, as the
+          // rows not yet flushed are.
+        }
         return;
       }
       else
       {
+        // A frame that reaches the window after its close is dropped too.
+        if (m_window_closed)
+        {
+          return;
+        }
  
         // Restarting the one-shot timer on each frame means display_has_timed_out fires only after
         // FRAME_TIMEOUT (100 ms) passes with no new frame.

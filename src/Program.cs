@@ -18,10 +18,11 @@ namespace Communicator
             string str = "";
             m_splashscreen_done.Reset();
             m_splashscreen_displayed.Reset();
-            Splash.ShowSplashScreen();
 
+            // Both calls must come before the first window, and the splash thread makes one.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Splash.ShowSplashScreen();
 
             Communication.initialize();
 

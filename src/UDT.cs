@@ -383,7 +383,21 @@ namespace Communicator
                         // is not routed into the parameter array.
                         Communication.g_comm_params.this_data_is_for_user_defined_parameter = false;
                         Communication.g_comm_params.user_defined_array_data_mutex.WaitOne();
-                        process_the_user_defined_data(p_index);
+                        // A slope or offset that is no number fails the row, as a missing reply
+                        // does, so the mutex is still released for the reader and a batch ends
+                        // here instead of its thread.
+                        try
+                        {
+                            process_the_user_defined_data(p_index);
+                        }
+                        catch (FormatException)
+                        {
+                            return_value = false;
+                            if (Communication.g_comm_params.ok_to_display_data > 0)
+                            {
+                                Trans_Form.m_thread_update_trans_form.BeginInvoke(String.Format("Error - Slope or offset of {0} is not a number.", m_param_name_array[p_index].Text), Color.Red, true, false, null, null);
+                            }
+                        }
                         Communication.g_comm_params.user_defined_array_data_mutex.ReleaseMutex();
                     }
                 }
@@ -1032,9 +1046,19 @@ namespace Communicator
             else
             {
                 m_script_running = true;
+                // A batch stopped while its thread is still in a row ends there, as that thread is
+                // no longer m_user_thread; the new batch waits for it, so the two never run at once.
+                Thread previous_thread = m_user_thread;
                 // The thread is a background thread, so a batch still looping does not keep the
                 // process alive after the windows close.
-                m_user_thread = new Thread(run_all_scripts);
+                m_user_thread = new Thread(delegate()
+                {
+                    if (previous_thread != null)
+                    {
+                        previous_thread.Join();
+                    }
+                    run_all_scripts();
+                });
                 m_user_thread.IsBackground = true;
                 m_user_thread.Start();
                 // A single pass finishes almost at once, so the stop caption is only shown for
@@ -1076,8 +1100,9 @@ namespace Communicator
             }
 
             // The loop also ends as soon as m_script_running goes false, whether that comes from
-            // the stop button, the form closing, or a timeout in send_parameter_button_script.
-            while ((count < number_of_iterations) && (m_script_running) && (no_row_failed != false))
+            // the stop button, the form closing, or a timeout in send_parameter_button_script, and
+            // once a new batch has replaced this thread.
+            while ((count < number_of_iterations) && (m_script_running) && (m_user_thread == Thread.CurrentThread) && (no_row_failed != false))
             {
                 for (int i = 0; i < NUM_REGISTERS; i++)
                 {
@@ -1086,7 +1111,7 @@ namespace Communicator
                         // The stop flag is checked before each row, not only once per pass.
                         // Stopping then takes effect after the current row instead of after all
                         // eight.
-                        if (m_script_running == false)
+                        if ((m_script_running == false) || (m_user_thread != Thread.CurrentThread))
                         {
                             break;
                         }
@@ -1109,9 +1134,12 @@ namespace Communicator
                 count++;
             }  // end while loop.
             // The flag and the button caption are reset on every exit path, so the next press of
-            // Run All starts a new batch.
-            m_script_running = false;
-            reset_execute_button_text();
+            // Run All starts a new batch; a stopped batch that a new one replaced leaves them to it.
+            if (m_user_thread == Thread.CurrentThread)
+            {
+                m_script_running = false;
+                reset_execute_button_text();
+            }
         }
 
         /// <summary>

@@ -309,6 +309,9 @@ namespace Communicator.Tests
             // the flush is also run here as its timer runs it, and must not throw.
             MethodInfo flush = typeof(LINDisplay).GetMethod("display_has_timed_out", BindingFlags.Instance | BindingFlags.NonPublic);
             await Task.Run(() => flush.Invoke(frames, new object[] { null }));
+            // A frame whose sender saw the window open just before the close still reaches it
+            // through the static delegate, and is dropped.
+            await Task.Run(() => LINDisplay.m_thread_add_lindisplay_item("1.000", "10", "OnReceive", "[55]", "19200", "None"));
             type("textBox_LIN_MasterID", "11");
             click("button_LIN_Transmit");
             Assert.True(trans_shows("Sent LIN Transmit Cmd:\n[BK][SY][11][55]"));

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -101,6 +102,11 @@ namespace Communicator.Tests
             // The bytes are put in the slave as the Basic page writes them.
             Assert.True(PICkitS.Basic.Send_I2CWrite_Cmd(0xA0, 0x10, 2, ref data, ref script));
             UDT udt = open_template();
+            // A slope that is no number fails its run, and leaves the reply array free for the
+            // reader, so the next run still gets its reply.
+            set_row(udt, 0, "Read2", "x", "1.0");
+            App.Do(() => App.Field<Button>(udt, "button_Run_0").PerformClick());
+            Assert.True(App.TransShows("Error - Slope or offset of Parameter0 is not a number."), App.TransText());
             set_row(udt, 0, "Read2", "0.5", "1.0");
 
             App.Do(() => App.Field<Button>(udt, "button_Run_0").PerformClick());
@@ -142,6 +148,26 @@ namespace Communicator.Tests
             Assert.Equal(6, values.Length);
             Assert.Equal(new[] { "Parameter0 ", "Parameter2 " }, values.Take(2).Select(v => v.Substring(0, 11)));
             Assert.Equal("Run All", App.Get(() => App.Field<Button>(udt, "button_Run_All").Text));
+
+            // Stopped and started again while its thread is still in a row, the old batch ends
+            // and only the new one runs on.
+            App.Do(() =>
+            {
+                App.Field<NumericUpDown>(udt, "numericUpDown_Iterations").Value = 0;
+                App.Field<NumericUpDown>(udt, "numericUpDown_Delay").Value = 300;
+                App.Field<Button>(udt, "button_Run_All").PerformClick();
+            });
+            Thread old_batch = UDT.m_user_thread;
+            App.Do(() =>
+            {
+                App.Field<Button>(udt, "button_Run_All").PerformClick();
+                App.Field<Button>(udt, "button_Run_All").PerformClick();
+            });
+            Assert.True(App.WaitFor(() => !old_batch.IsAlive));
+            Assert.True(UDT.m_user_thread.IsAlive);
+            Assert.Equal("Press To Stop", App.Get(() => App.Field<Button>(udt, "button_Run_All").Text));
+            App.Do(() => App.Field<Button>(udt, "button_Run_All").PerformClick());
+            Assert.True(App.WaitFor(() => !UDT.m_user_thread.IsAlive));
         }
 
         [Fact]
